@@ -10,7 +10,7 @@ namespace Microsoft.Samples.SerialTest
 	using System.Threading;
 	using Timer = System.Windows.Forms.Timer;
 
-	public class MainForm : System.Windows.Forms.Form
+	public partial class MainForm : System.Windows.Forms.Form
 	{
 		#region auto
 		private void TIME_DNP_PARA_BCD()
@@ -181,39 +181,83 @@ namespace Microsoft.Samples.SerialTest
 		public const double NO_MULT = 10;
 		public int indice_do_atributo;
 		public const int REGISTRO_SENHA_PROGRAMADA = 60;
+		public const int REGISTRO_SENHA_DIGITADA = 192;
+		public const int INICIO_REGISTROS_NUMERO_SERIE = 103;
+		public const int INICIO_REGISTROS_TAG = 110;
+		public const int INICIO_REGISTROS_RELOGIO_BCD = 184;
+		public const int INICIO_REGISTROS_TAG_ARQUIVO = 281;
+		public const int QTY_BYTES_PONTO_EVENTOS = 40;
+		public const int QUANTIDADE_PONTOS_EVENTOS_1460_8 = 384;
+		public const int QUANTIDADE_PONTOS_PC_1460_8 = 960;
+		public const int QTY_PIXELS_SHIFTR = 119;
+		public const int FRAC_8_IN = 23;
+		public const int _BYTE = 2;
+		public const int _DIV_TXT = 4;
+		public const int RTP_INDICE = 521;
+		public const int RTC_INDICE = 519;
+		public const int REG043 = 220;
+		public const int REG044 = 225;
+		public const int REG045 = 230;
+		public const int REG046 = 235;
+		public const int REG047 = 240;
+		public const int REG053 = 270;
+		public const int REG054 = 275;
+		public const int REG055 = 280;
+		public const int REG056 = 285;
+		public const int REG057 = 290;
+		public const int REG058 = 295;
+		public const int REG059 = 300;
+		public const int REG071 = 360;
+		public const int REG072 = 365;
+		public const int REG073 = 370;
+		public const int REG074 = 375;
+		public const int REG075 = 380;
+		public const int REG076 = 385;
+		public const int REG080 = 405;
+		public const int REG081 = 410;
+		public const int REG083 = 420;
+		public const int REG102 = 515;
+		public const int REG107 = 540;
+		public const int REG109 = 550;
+		public const int REG128 = 645;
+		public const int REG129 = 650;
+		public const int REG227 = 1140;
+		public const int REG228 = 1145;
+		public const int REG251 = 1260;
+		public const int REG259 = 1300;
+		public const int REG_ANO = 925;
+		public const int REG_MES = 930;
+		public const int REG_DIA = 935;
+		public const int REG_HORA = 940;
+		public const int REG_MINUTO = 945;
+		public const int REG_SEGUNDO = 950;
+		public float temp_float;
+		public float temp_float1;
+		public float temp_float2;
+		public double temp_double_aux;
+		public float temp_float_reg011;
+		public float temp_float_reg039;
+		public float temp_multiplicador;
+		public float rtp_float = 1;
+		public float rtc_float = 1;
+		public float potencia;
+		public int ptr_buffer;
+		public int comboBox_select;
+		public int numero_da_leitura;
+		public float versao_float_IHM;
+		public float maior_corrente_float;
+		public float maior_tensao_float;
+		public string tipo_rele = "1460_X";
+		public int tempo_termo_de_responsabilidade;
 		public const int QTY_BYTES_PONTO_PC = 32;
 		public int rele_address;
 		public double temp_double;
 		public Serial_modbus modbus;
-		private System.Windows.Forms.CheckBox checkBox_HabAckLk;
-		private System.Windows.Forms.CheckBox checkBox_HabAckRn;
-		private System.Windows.Forms.ComboBox comboBox_reg049;
-		private System.Windows.Forms.ComboBox comboBox_reg050;
-		private System.Windows.Forms.ComboBox comboBox_reg051;
-		private System.Windows.Forms.ComboBox comboBox_reg064;
-		private System.Windows.Forms.ComboBox comboBox_reg065;
-		private System.Windows.Forms.ComboBox comboBox_reg066;
 		private System.Windows.Forms.ComboBox comboBox_seleciona_BPS_computador;
 		private System.Windows.Forms.ComboBox comboBox_seleciona_com;
-		private System.Windows.Forms.ComboBox comboBox_stopbit_comp;
-		private System.Windows.Forms.MaskedTextBox maskedTextBox_endereco_rede;
-		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg048;
-		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg062;
-		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg063;
-		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg067;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_tempo_retransmissao;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_tentativas;
 		private System.Windows.Forms.Timer timerMain;
-		public byte seleciona_127_220;
-		public double[] registro_atributo;
-		public bool LendoIhm;
-		public bool ler_tipo_versao_reg_11;
-		public bool ler_tipo_versao_reg_12;
-		public byte[] work_buffer;
-		public string portname_string;
-		public byte[] programacao_reg;
-		public byte[] buffer_rel;
-		public long time_tic_dnp;
 
 		#region manual
 		private void comboBox_seleciona_com_SelectedIndexChanged(object sender, EventArgs e)
@@ -883,15 +927,6 @@ namespace Microsoft.Samples.SerialTest
 
 		}
 
-		private string path_config1_URS1460_X;
-		private string path_config1_URS1460_X_22;
-		private string path_config1_URS1460_X_22_SYTETO;
-		private string path_config_light_1200;
-		private string path_config_light_1600;
-		private string path_config_light_3000;
-		private string path_config_light_1875;
-		private string path_eventos1_URS1460_X;
-		private string path_perfil1_URS1460_X;
 		private static int[] SEGUNDOS_POR_ANO;
 		private static int[] SEG_NO_ANO;
 		private static int[] SEG_NO_ANO_BIS;

@@ -9,11 +9,9 @@ namespace Microsoft.Samples.SerialTest
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        public int indice_do_atributo;
         public float tipo_float;
         public float versao_float;
         private int revisao_arquivo;
-        public const int QTY_BYTES_PONTO_PC = 32;
 
         private System.Windows.Forms.Button button5;
         private System.Windows.Forms.Button button8;
@@ -26,11 +24,6 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.Button button_enviar_senha_protecao;
         private System.Windows.Forms.Button button_gravar_arquivo_icone;
         private System.Windows.Forms.Button carregar_config_icone;
-        private System.Windows.Forms.CheckBox checkBox_HabAckLk;
-        private System.Windows.Forms.CheckBox checkBox_HabAckRn;
-        private System.Windows.Forms.ComboBox comboBox_reg064;
-        private System.Windows.Forms.ComboBox comboBox_reg065;
-        private System.Windows.Forms.ComboBox comboBox_reg066;
         private System.Windows.Forms.ComboBox comboBox_reg299_LER;
         private System.Windows.Forms.GroupBox groupBox24;
         private System.Windows.Forms.GroupBox groupBox33;
@@ -42,9 +35,6 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.MaskedTextBox maskedTextBox_prg_senha_comunicacao;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_prg_senha_logica;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_prg_senha_protecao;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg062;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg063;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg067;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg253;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg254;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg255;
@@ -56,24 +46,12 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg286;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.TextBox textBox11;
-        private System.Windows.Forms.TextBox textBox_Programa_Versao_CONFIG;
 
-        public double[] registro_atributo;
-        private int indice_combo;
 
-        public bool manterMensagem;
-        public byte[] Arquivo_Versao_text;
 
-        public bool arquivo_lido;
-        public bool prog_view_run;
-        public byte[] programacao_reg;
-        public byte[] tipo_versao;
         
 
-        private string path_RELE;
 
-        public string tmp_string;
-        public bool piscar;
 
         /// <summary>
         /// This reads an .rcf file into programacao_reg, then refreshes the screen and the password

@@ -9,7 +9,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg342.Focus();
                 this.comboBox_reg342.SelectAll();
                 i = 1380;
-                if (this.comboBox_reg341.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg341.SelectedIndex;
+                if (this.comboBox_reg341.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg341.SelectedIndex;
             }
             else this.comboBox_reg341.SelectedIndex = 1;
         }
@@ -17,7 +17,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg341_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1555;
-            if (this.comboBox_reg341.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg341.SelectedIndex;
+            if (this.comboBox_reg341.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg341.SelectedIndex;
         }
 
         private void comboBox_reg342_KeyPress(object sender, KeyPressEventArgs e) {
@@ -26,7 +26,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg343.Focus();
                 this.comboBox_reg343.SelectAll();
                 i = 1385;
-                if (this.comboBox_reg342.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg342.SelectedIndex;
+                if (this.comboBox_reg342.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg342.SelectedIndex;
             }
             else this.comboBox_reg342.SelectedIndex = 1;
             
@@ -35,7 +35,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg342_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1560;
-            if (this.comboBox_reg342.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg342.SelectedIndex;
+            if (this.comboBox_reg342.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg342.SelectedIndex;
         }
 
         private void comboBox_reg343_KeyPress(object sender, KeyPressEventArgs e) {
@@ -44,7 +44,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg344.Focus();
                 this.comboBox_reg344.SelectAll();
                 i = 1390;
-                if (this.comboBox_reg343.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg343.SelectedIndex;
+                if (this.comboBox_reg343.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg343.SelectedIndex;
             }
             else this.comboBox_reg343.SelectedIndex = 1;
         }
@@ -52,7 +52,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg343_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1565;
-            if (this.comboBox_reg343.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg343.SelectedIndex;
+            if (this.comboBox_reg343.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg343.SelectedIndex;
         }
 
         private void comboBox_reg344_KeyPress(object sender, KeyPressEventArgs e) {
@@ -61,7 +61,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg345.Focus();
                 this.comboBox_reg345.SelectAll();
                 i = 1395;
-                if (this.comboBox_reg344.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg344.SelectedIndex;
+                if (this.comboBox_reg344.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg344.SelectedIndex;
             }
             else this.comboBox_reg344.SelectedIndex = 1;
         }
@@ -69,7 +69,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg344_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1570;
-            if (this.comboBox_reg344.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg344.SelectedIndex;
+            if (this.comboBox_reg344.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg344.SelectedIndex;
         }
 
         private void comboBox_reg345_KeyPress(object sender, KeyPressEventArgs e) {
@@ -78,7 +78,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg346.Focus();
                 this.comboBox_reg346.SelectAll();
                 i = 1400;
-                if (this.comboBox_reg345.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg345.SelectedIndex;
+                if (this.comboBox_reg345.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg345.SelectedIndex;
             }
             else this.comboBox_reg345.SelectedIndex = 1;
         }
@@ -86,7 +86,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg345_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1575;
-            if (this.comboBox_reg345.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg345.SelectedIndex;
+            if (this.comboBox_reg345.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg345.SelectedIndex;
         }
 
         private void comboBox_reg346_KeyPress(object sender, KeyPressEventArgs e) {
@@ -95,7 +95,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg347.Focus();
                 this.comboBox_reg347.SelectAll();
                 i = 1405;
-                if (this.comboBox_reg346.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg346.SelectedIndex;
+                if (this.comboBox_reg346.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg346.SelectedIndex;
             }
             else this.comboBox_reg346.SelectedIndex = 1;
         }
@@ -103,7 +103,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg346_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1580;
-            if (this.comboBox_reg346.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg346.SelectedIndex;
+            if (this.comboBox_reg346.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg346.SelectedIndex;
         }
 
         private void comboBox_reg347_KeyPress(object sender, KeyPressEventArgs e) {
@@ -112,7 +112,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg348.Focus();
                 this.comboBox_reg348.SelectAll();
                 i = 1410;
-                if (this.comboBox_reg347.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg347.SelectedIndex;
+                if (this.comboBox_reg347.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg347.SelectedIndex;
             }
             else this.comboBox_reg347.SelectedIndex = 1;
         }
@@ -120,7 +120,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg347_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1585;
-            if (this.comboBox_reg347.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg347.SelectedIndex;
+            if (this.comboBox_reg347.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg347.SelectedIndex;
         }
 
         private void comboBox_reg348_KeyPress(object sender, KeyPressEventArgs e) {
@@ -129,7 +129,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg349.Focus();
                 this.comboBox_reg349.SelectAll();
                 i = 1415;
-                if (this.comboBox_reg348.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg348.SelectedIndex;
+                if (this.comboBox_reg348.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg348.SelectedIndex;
             }
             else this.comboBox_reg348.SelectedIndex = 1;
         }
@@ -137,7 +137,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg348_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1590;
-            if (this.comboBox_reg348.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg348.SelectedIndex;
+            if (this.comboBox_reg348.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg348.SelectedIndex;
         }
 
         private void comboBox_reg349_KeyPress(object sender, KeyPressEventArgs e) {
@@ -146,7 +146,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg350.Focus();
                 this.comboBox_reg350.SelectAll();
                 i = 1420;
-                if (this.comboBox_reg349.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg349.SelectedIndex;
+                if (this.comboBox_reg349.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg349.SelectedIndex;
             }
             else this.comboBox_reg349.SelectedIndex = 1;
         }
@@ -154,7 +154,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg349_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1595;
-            if (this.comboBox_reg349.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg349.SelectedIndex;
+            if (this.comboBox_reg349.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg349.SelectedIndex;
         }
 
         private void comboBox_reg350_KeyPress(object sender, KeyPressEventArgs e) {
@@ -163,7 +163,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg351.Focus();
                 this.comboBox_reg351.SelectAll();
                 i = 1425;
-                if (this.comboBox_reg350.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg350.SelectedIndex;
+                if (this.comboBox_reg350.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg350.SelectedIndex;
             }
             else this.comboBox_reg350.SelectedIndex = 1;
         }
@@ -171,7 +171,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg350_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1600;
-            if (this.comboBox_reg350.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg350.SelectedIndex;
+            if (this.comboBox_reg350.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg350.SelectedIndex;
         }
 
         private void comboBox_reg351_KeyPress(object sender, KeyPressEventArgs e) {
@@ -180,7 +180,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg352.Focus();
                 this.comboBox_reg352.SelectAll();
                 i = 1430;
-                if (this.comboBox_reg351.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg351.SelectedIndex;
+                if (this.comboBox_reg351.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg351.SelectedIndex;
             }
             else this.comboBox_reg351.SelectedIndex = 1;
         }
@@ -188,7 +188,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg351_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1605;
-            if (this.comboBox_reg351.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg351.SelectedIndex;
+            if (this.comboBox_reg351.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg351.SelectedIndex;
         }
 
         private void comboBox_reg352_KeyPress(object sender, KeyPressEventArgs e) {
@@ -197,7 +197,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg353.Focus();
                 this.comboBox_reg353.SelectAll();
                 i = 1435;
-                if (this.comboBox_reg352.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg352.SelectedIndex;
+                if (this.comboBox_reg352.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg352.SelectedIndex;
             }
             else this.comboBox_reg352.SelectedIndex = 1;
         }
@@ -205,7 +205,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg352_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1610;
-            if (this.comboBox_reg352.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg352.SelectedIndex;
+            if (this.comboBox_reg352.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg352.SelectedIndex;
         }
 
         private void comboBox_reg353_KeyPress(object sender, KeyPressEventArgs e) {
@@ -214,7 +214,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg354.Focus();
                 this.comboBox_reg354.SelectAll();
                 i = 1440;
-                if (this.comboBox_reg353.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg353.SelectedIndex;
+                if (this.comboBox_reg353.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg353.SelectedIndex;
             }
             else this.comboBox_reg353.SelectedIndex = 1;
         }
@@ -222,7 +222,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg353_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1615;
-            if (this.comboBox_reg353.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg353.SelectedIndex;
+            if (this.comboBox_reg353.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg353.SelectedIndex;
         }
 
         private void comboBox_reg354_KeyPress(object sender, KeyPressEventArgs e) {
@@ -231,7 +231,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg355.Focus();
                 this.comboBox_reg355.SelectAll();
                 i = 1445;
-                if (this.comboBox_reg354.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg354.SelectedIndex;
+                if (this.comboBox_reg354.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg354.SelectedIndex;
             }
             else this.comboBox_reg354.SelectedIndex = 1;
         }
@@ -239,7 +239,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg354_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1620;
-            if (this.comboBox_reg354.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg354.SelectedIndex;
+            if (this.comboBox_reg354.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg354.SelectedIndex;
         }
 
         private void comboBox_reg355_KeyPress(object sender, KeyPressEventArgs e) {
@@ -248,7 +248,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg356.Focus();
                 this.comboBox_reg356.SelectAll();
                 i = 1450;
-                if (this.comboBox_reg355.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg355.SelectedIndex;
+                if (this.comboBox_reg355.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg355.SelectedIndex;
             }
             else this.comboBox_reg355.SelectedIndex = 1;
         }
@@ -256,7 +256,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg355_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1625;
-            if (this.comboBox_reg355.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg355.SelectedIndex;
+            if (this.comboBox_reg355.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg355.SelectedIndex;
         }
 
         private void comboBox_reg356_KeyPress(object sender, KeyPressEventArgs e) {
@@ -265,7 +265,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg357.Focus();
                 this.comboBox_reg357.SelectAll();
                 i = 1455;
-                if (this.comboBox_reg356.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg356.SelectedIndex;
+                if (this.comboBox_reg356.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg356.SelectedIndex;
             }
             else this.comboBox_reg356.SelectedIndex = 1;
         }
@@ -273,7 +273,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg356_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1630;
-            if (this.comboBox_reg356.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg356.SelectedIndex;
+            if (this.comboBox_reg356.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg356.SelectedIndex;
         }
 
         private void comboBox_reg357_KeyPress(object sender, KeyPressEventArgs e) {
@@ -282,7 +282,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg358.Focus();
                 this.comboBox_reg358.SelectAll();
                 i = 1460;
-                if (this.comboBox_reg357.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg357.SelectedIndex;
+                if (this.comboBox_reg357.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg357.SelectedIndex;
             }
             else this.comboBox_reg357.SelectedIndex = 1;
         }
@@ -290,7 +290,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg357_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1635;
-            if (this.comboBox_reg357.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg357.SelectedIndex;
+            if (this.comboBox_reg357.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg357.SelectedIndex;
         }
 
         private void comboBox_reg358_KeyPress(object sender, KeyPressEventArgs e) {
@@ -299,7 +299,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg359.Focus();
                 this.comboBox_reg359.SelectAll();
                 i = 1465;
-                if (this.comboBox_reg358.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg358.SelectedIndex;
+                if (this.comboBox_reg358.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg358.SelectedIndex;
             }
             else this.comboBox_reg358.SelectedIndex = 1;
         }
@@ -307,7 +307,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg358_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1640;
-            if (this.comboBox_reg358.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg358.SelectedIndex;
+            if (this.comboBox_reg358.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg358.SelectedIndex;
         }
 
         private void comboBox_reg359_KeyPress(object sender, KeyPressEventArgs e) {
@@ -316,7 +316,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg360.Focus();
                 this.comboBox_reg360.SelectAll();
                 i = 1470;
-                if (this.comboBox_reg359.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg359.SelectedIndex;
+                if (this.comboBox_reg359.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg359.SelectedIndex;
             }
             else this.comboBox_reg359.SelectedIndex = 1;
         }
@@ -324,7 +324,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg359_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1645;
-            if (this.comboBox_reg359.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg359.SelectedIndex;
+            if (this.comboBox_reg359.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg359.SelectedIndex;
         }
 
         private void comboBox_reg360_KeyPress(object sender, KeyPressEventArgs e) {
@@ -333,7 +333,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg361.Focus();
                 this.comboBox_reg361.SelectAll();
                 i = 1475;
-                if (this.comboBox_reg360.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg360.SelectedIndex;
+                if (this.comboBox_reg360.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg360.SelectedIndex;
             }
             else this.comboBox_reg360.SelectedIndex = 1;
         }
@@ -341,7 +341,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg360_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1650;
-            if (this.comboBox_reg360.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg360.SelectedIndex;
+            if (this.comboBox_reg360.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg360.SelectedIndex;
         }
 
         private void comboBox_reg361_KeyPress(object sender, KeyPressEventArgs e) {
@@ -350,7 +350,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg362.Focus();
                 this.comboBox_reg362.SelectAll();
                 i = 1480;
-                if (this.comboBox_reg361.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg361.SelectedIndex;
+                if (this.comboBox_reg361.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg361.SelectedIndex;
             }
             else this.comboBox_reg361.SelectedIndex = 1;
         }
@@ -358,7 +358,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg361_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1655;
-            if (this.comboBox_reg361.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg361.SelectedIndex;
+            if (this.comboBox_reg361.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg361.SelectedIndex;
         }
 
         private void comboBox_reg362_KeyPress(object sender, KeyPressEventArgs e) {
@@ -367,7 +367,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg363.Focus();
                 this.comboBox_reg363.SelectAll();
                 i = 1485;
-                if (this.comboBox_reg362.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg362.SelectedIndex;
+                if (this.comboBox_reg362.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg362.SelectedIndex;
             }
             else this.comboBox_reg362.SelectedIndex = 1;
         }
@@ -375,7 +375,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg362_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1660;
-            if (this.comboBox_reg362.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg362.SelectedIndex;
+            if (this.comboBox_reg362.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg362.SelectedIndex;
         }        
 
         
@@ -386,7 +386,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg364.Focus();
                 this.comboBox_reg364.SelectAll();
                 i = 1490;
-                if (this.comboBox_reg363.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg363.SelectedIndex;
+                if (this.comboBox_reg363.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg363.SelectedIndex;
             }
             else this.comboBox_reg363.SelectedIndex = 1;
         }
@@ -394,7 +394,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg363_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1665;
-            if (this.comboBox_reg363.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg363.SelectedIndex;
+            if (this.comboBox_reg363.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg363.SelectedIndex;
         }
 
         private void comboBox_reg364_KeyPress(object sender, KeyPressEventArgs e) {
@@ -403,7 +403,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg365.Focus();
                 this.comboBox_reg365.SelectAll();
                 i = 1495;
-                if (this.comboBox_reg364.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg364.SelectedIndex;
+                if (this.comboBox_reg364.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg364.SelectedIndex;
             }
             else this.comboBox_reg364.SelectedIndex = 1;
         }
@@ -411,7 +411,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg364_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1670;
-            if (this.comboBox_reg364.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg364.SelectedIndex;
+            if (this.comboBox_reg364.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg364.SelectedIndex;
         }
 
         private void comboBox_reg365_KeyPress(object sender, KeyPressEventArgs e) {
@@ -420,7 +420,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg366.Focus();
                 this.comboBox_reg366.SelectAll();
                 i = 1500;
-                if (this.comboBox_reg365.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg365.SelectedIndex;
+                if (this.comboBox_reg365.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg365.SelectedIndex;
             }
             else this.comboBox_reg365.SelectedIndex = 1;
         }
@@ -428,7 +428,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg365_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1675;
-            if (this.comboBox_reg365.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg365.SelectedIndex;
+            if (this.comboBox_reg365.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg365.SelectedIndex;
         }
 
         private void comboBox_reg366_KeyPress(object sender, KeyPressEventArgs e) {
@@ -437,7 +437,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg367.Focus();
                 this.comboBox_reg367.SelectAll();
                 i = 1505;
-                if (this.comboBox_reg366.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg366.SelectedIndex;
+                if (this.comboBox_reg366.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg366.SelectedIndex;
             }
             else this.comboBox_reg366.SelectedIndex = 1;
         }
@@ -445,7 +445,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg366_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1680;
-            if (this.comboBox_reg366.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg366.SelectedIndex;
+            if (this.comboBox_reg366.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg366.SelectedIndex;
         }
 
         private void comboBox_reg367_KeyPress(object sender, KeyPressEventArgs e) {
@@ -454,7 +454,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg368.Focus();
                 this.comboBox_reg368.SelectAll();
                 i = 1510;
-                if (this.comboBox_reg367.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg367.SelectedIndex;
+                if (this.comboBox_reg367.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg367.SelectedIndex;
             }
             else this.comboBox_reg367.SelectedIndex = 1;
         }
@@ -462,7 +462,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg367_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1685;
-            if (this.comboBox_reg367.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg367.SelectedIndex;
+            if (this.comboBox_reg367.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg367.SelectedIndex;
         }
 
         private void comboBox_reg368_KeyPress(object sender, KeyPressEventArgs e) {
@@ -471,7 +471,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg369.Focus();
                 this.comboBox_reg369.SelectAll();
                 i = 1515;
-                if (this.comboBox_reg368.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg368.SelectedIndex;
+                if (this.comboBox_reg368.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg368.SelectedIndex;
             }
             else this.comboBox_reg368.SelectedIndex = 1;
         }
@@ -479,7 +479,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg368_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1690;
-            if (this.comboBox_reg368.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg368.SelectedIndex;
+            if (this.comboBox_reg368.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg368.SelectedIndex;
         }
 
 
@@ -489,7 +489,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg370.Focus();
                 this.comboBox_reg370.SelectAll();
                 i = 1520;
-                if (this.comboBox_reg369.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg369.SelectedIndex;
+                if (this.comboBox_reg369.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg369.SelectedIndex;
             }
             else this.comboBox_reg369.SelectedIndex = 1;
         }
@@ -497,7 +497,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg369_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1695;
-            if (this.comboBox_reg369.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg369.SelectedIndex;
+            if (this.comboBox_reg369.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg369.SelectedIndex;
         }
 
         private void comboBox_reg370_KeyPress(object sender, KeyPressEventArgs e) {
@@ -506,7 +506,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg371.Focus();
                 this.comboBox_reg371.SelectAll();
                 i = 1525;
-                if (this.comboBox_reg370.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg370.SelectedIndex;
+                if (this.comboBox_reg370.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg370.SelectedIndex;
             }
             else this.comboBox_reg370.SelectedIndex = 1;
         }
@@ -514,7 +514,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg370_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1700;
-            if (this.comboBox_reg370.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg370.SelectedIndex;
+            if (this.comboBox_reg370.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg370.SelectedIndex;
         }
 
         private void comboBox_reg371_KeyPress(object sender, KeyPressEventArgs e) {
@@ -523,7 +523,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg372.Focus();
                 this.comboBox_reg372.SelectAll();
                 i = 1530;
-                if (this.comboBox_reg371.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg371.SelectedIndex;
+                if (this.comboBox_reg371.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg371.SelectedIndex;
             }
             else this.comboBox_reg371.SelectedIndex = 1;
         }
@@ -531,7 +531,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg371_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1705;
-            if (this.comboBox_reg371.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg371.SelectedIndex;
+            if (this.comboBox_reg371.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg371.SelectedIndex;
         }
 
         private void comboBox_reg372_KeyPress(object sender, KeyPressEventArgs e) {
@@ -540,7 +540,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg373.Focus();
                 this.comboBox_reg373.SelectAll();
                 i = 1535;
-                if (this.comboBox_reg372.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg372.SelectedIndex;
+                if (this.comboBox_reg372.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg372.SelectedIndex;
             }
             else this.comboBox_reg372.SelectedIndex = 1;
         }
@@ -548,7 +548,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg372_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1710;
-            if (this.comboBox_reg372.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg372.SelectedIndex;
+            if (this.comboBox_reg372.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg372.SelectedIndex;
         }
 
         private void comboBox_reg373_KeyPress(object sender, KeyPressEventArgs e) {
@@ -557,7 +557,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg374.Focus();
                 this.comboBox_reg374.SelectAll();
                 i = 1540;
-                if (this.comboBox_reg373.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg373.SelectedIndex;
+                if (this.comboBox_reg373.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg373.SelectedIndex;
             }
             else this.comboBox_reg373.SelectedIndex = 1;
         }
@@ -565,7 +565,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg373_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1715;
-            if (this.comboBox_reg373.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg373.SelectedIndex;
+            if (this.comboBox_reg373.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg373.SelectedIndex;
         }
 
         private void comboBox_reg374_KeyPress(object sender, KeyPressEventArgs e) {
@@ -574,7 +574,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg375.Focus();
                 this.comboBox_reg375.SelectAll();
                 i = 1545;
-                if (this.comboBox_reg374.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg374.SelectedIndex;
+                if (this.comboBox_reg374.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg374.SelectedIndex;
             }
             else this.comboBox_reg374.SelectedIndex = 1;
         }
@@ -582,7 +582,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg374_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1720;
-            if (this.comboBox_reg374.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg374.SelectedIndex;
+            if (this.comboBox_reg374.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg374.SelectedIndex;
         }
 
         private void comboBox_reg375_KeyPress(object sender, KeyPressEventArgs e) {
@@ -591,7 +591,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg376.Focus();
                 this.comboBox_reg376.SelectAll();
                 i = 1550;
-                if (this.comboBox_reg375.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg375.SelectedIndex;
+                if (this.comboBox_reg375.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg375.SelectedIndex;
             }
             else this.comboBox_reg375.SelectedIndex = 1;
         }
@@ -599,7 +599,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg375_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1725;
-            if (this.comboBox_reg375.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg375.SelectedIndex;
+            if (this.comboBox_reg375.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg375.SelectedIndex;
         }
 
         private void comboBox_reg376_KeyPress(object sender, KeyPressEventArgs e) {
@@ -608,7 +608,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg377.Focus();
                 this.comboBox_reg377.SelectAll();
                 i = 1555;
-                if (this.comboBox_reg376.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg376.SelectedIndex;
+                if (this.comboBox_reg376.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg376.SelectedIndex;
             }
             else this.comboBox_reg376.SelectedIndex = 1;
         }
@@ -616,7 +616,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg376_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1730;
-            if (this.comboBox_reg376.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg376.SelectedIndex;
+            if (this.comboBox_reg376.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg376.SelectedIndex;
         }
 
         private void comboBox_reg377_KeyPress(object sender, KeyPressEventArgs e) {
@@ -625,7 +625,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg378.Focus();
                 this.comboBox_reg378.SelectAll();
                 i = 1560;
-                if (this.comboBox_reg377.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg377.SelectedIndex;
+                if (this.comboBox_reg377.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg377.SelectedIndex;
             }
             else this.comboBox_reg377.SelectedIndex = 1;
         }
@@ -633,7 +633,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg377_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1735;
-            if (this.comboBox_reg377.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg377.SelectedIndex;
+            if (this.comboBox_reg377.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg377.SelectedIndex;
         }
 
         private void comboBox_reg378_KeyPress(object sender, KeyPressEventArgs e) {
@@ -642,7 +642,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg379.Focus();
                 this.comboBox_reg379.SelectAll();
                 i = 1565;
-                if (this.comboBox_reg378.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg378.SelectedIndex;
+                if (this.comboBox_reg378.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg378.SelectedIndex;
             }
             else this.comboBox_reg378.SelectedIndex = 1;
         }
@@ -650,7 +650,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg378_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1740;
-            if (this.comboBox_reg378.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg378.SelectedIndex;
+            if (this.comboBox_reg378.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg378.SelectedIndex;
         }
 
         private void comboBox_reg379_KeyPress(object sender, KeyPressEventArgs e) {
@@ -659,7 +659,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg380.Focus();
                 this.comboBox_reg380.SelectAll();
                 i = 1570;
-                if (this.comboBox_reg379.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg379.SelectedIndex;
+                if (this.comboBox_reg379.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg379.SelectedIndex;
             }
             else this.comboBox_reg379.SelectedIndex = 1;
         }
@@ -667,7 +667,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg379_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1745;
-            if (this.comboBox_reg379.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg379.SelectedIndex;
+            if (this.comboBox_reg379.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg379.SelectedIndex;
         }
 
         private void comboBox_reg380_KeyPress(object sender, KeyPressEventArgs e) {
@@ -676,7 +676,7 @@ namespace Microsoft.Samples.SerialTest {
                 this.comboBox_reg381.Focus();
                 this.comboBox_reg381.SelectAll();
                 i = 1575;
-                if (this.comboBox_reg380.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg380.SelectedIndex;
+                if (this.comboBox_reg380.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg380.SelectedIndex;
             }
             else this.comboBox_reg380.SelectedIndex = 1;
         }
@@ -684,7 +684,7 @@ namespace Microsoft.Samples.SerialTest {
         private void comboBox_reg380_SelectedIndexChanged(object sender, System.EventArgs e) {
             int i = 0;
             i = 1750;
-            if (this.comboBox_reg380.SelectedIndex != -1) programacao_reg[MainForm.registro_atributo[i + 2] + 1] = (byte)comboBox_reg380.SelectedIndex;
+            if (this.comboBox_reg380.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg380.SelectedIndex;
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg301.SelectedIndex== -1)) {programacao_reg[registro_atributo[1180+2]+1] = (byte)comboBox_reg301.SelectedIndex;}
+				if (!(comboBox_reg301.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1180+2]+1] = (byte)comboBox_reg301.SelectedIndex;}
 			}
 			else { comboBox_reg301.SelectedIndex = 1;}
 		}
@@ -49,7 +49,7 @@ namespace Microsoft.Samples.SerialTest {
 		{
 			// The guard matters because SelectedIndex becomes -1 when the selection is cleared,
 			// and casting -1 to byte would store 255.
-			if (!(comboBox_reg301.SelectedIndex== -1)) {programacao_reg[registro_atributo[1355+2]+1] = (byte)comboBox_reg301.SelectedIndex;}
+			if (!(comboBox_reg301.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1355+2]+1] = (byte)comboBox_reg301.SelectedIndex;}
 		}
 		#endregion
 		
@@ -76,7 +76,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg302.SelectedIndex== -1)) {programacao_reg[registro_atributo[1185+2]+1] = (byte)comboBox_reg302.SelectedIndex;}
+				if (!(comboBox_reg302.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1185+2]+1] = (byte)comboBox_reg302.SelectedIndex;}
 			}
 			else { comboBox_reg302.SelectedIndex = 1;}
 		}
@@ -90,7 +90,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg302_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg302.SelectedIndex== -1)) {programacao_reg[registro_atributo[1360+2]+1] = (byte)comboBox_reg302.SelectedIndex;}
+			if (!(comboBox_reg302.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1360+2]+1] = (byte)comboBox_reg302.SelectedIndex;}
 		}
 		#endregion
 		
@@ -116,7 +116,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg303.SelectedIndex== -1)) {programacao_reg[registro_atributo[1190+2]+1] = (byte)comboBox_reg303.SelectedIndex;}
+				if (!(comboBox_reg303.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1190+2]+1] = (byte)comboBox_reg303.SelectedIndex;}
 			}
 			else { comboBox_reg303.SelectedIndex = 1;}
 		}
@@ -129,7 +129,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg303_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg303.SelectedIndex== -1)) {programacao_reg[registro_atributo[1365+2]+1] = (byte)comboBox_reg303.SelectedIndex;}
+			if (!(comboBox_reg303.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1365+2]+1] = (byte)comboBox_reg303.SelectedIndex;}
 		}
 		#endregion
 		
@@ -155,7 +155,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg304.SelectedIndex== -1)) {programacao_reg[registro_atributo[1195+2]+1] = (byte)comboBox_reg304.SelectedIndex;}
+				if (!(comboBox_reg304.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1195+2]+1] = (byte)comboBox_reg304.SelectedIndex;}
 			}
 			else { comboBox_reg304.SelectedIndex = 1;}
 		}
@@ -167,7 +167,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg304_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg304.SelectedIndex== -1)) {programacao_reg[registro_atributo[1370+2]+1] = (byte)comboBox_reg304.SelectedIndex;}
+			if (!(comboBox_reg304.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1370+2]+1] = (byte)comboBox_reg304.SelectedIndex;}
 		}
 		#endregion
 		
@@ -192,7 +192,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg305.SelectedIndex== -1)) {programacao_reg[registro_atributo[1200+2]+1] = (byte)comboBox_reg305.SelectedIndex;}
+				if (!(comboBox_reg305.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1200+2]+1] = (byte)comboBox_reg305.SelectedIndex;}
 			}
 			else { comboBox_reg305.SelectedIndex = 1;}
 		}
@@ -205,7 +205,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg305_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg305.SelectedIndex== -1)) {programacao_reg[registro_atributo[1375+2]+1] = (byte)comboBox_reg305.SelectedIndex;}
+			if (!(comboBox_reg305.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1375+2]+1] = (byte)comboBox_reg305.SelectedIndex;}
 		}
 		#endregion
 		
@@ -230,7 +230,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg306.SelectedIndex== -1)) {programacao_reg[registro_atributo[1205+2]+1] = (byte)comboBox_reg306.SelectedIndex;}
+				if (!(comboBox_reg306.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1205+2]+1] = (byte)comboBox_reg306.SelectedIndex;}
 			}
 			else { comboBox_reg306.SelectedIndex = 1;}
 		}
@@ -242,7 +242,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg306_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg306.SelectedIndex== -1)) {programacao_reg[registro_atributo[1380+2]+1] = (byte)comboBox_reg306.SelectedIndex;}
+			if (!(comboBox_reg306.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1380+2]+1] = (byte)comboBox_reg306.SelectedIndex;}
 		}
 		#endregion
 		
@@ -267,7 +267,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg307.SelectedIndex== -1)) {programacao_reg[registro_atributo[1210+2]+1] = (byte)comboBox_reg307.SelectedIndex;}
+				if (!(comboBox_reg307.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1210+2]+1] = (byte)comboBox_reg307.SelectedIndex;}
 			}
 			else { comboBox_reg307.SelectedIndex = 1;}
 		}
@@ -279,7 +279,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg307_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg307.SelectedIndex== -1)) {programacao_reg[registro_atributo[1385+2]+1] = (byte)comboBox_reg307.SelectedIndex;}
+			if (!(comboBox_reg307.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1385+2]+1] = (byte)comboBox_reg307.SelectedIndex;}
 		}
 		#endregion
 		
@@ -304,7 +304,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg308.SelectedIndex== -1)) { programacao_reg[registro_atributo[1215+2]+1] = (byte)comboBox_reg308.SelectedIndex; }
+				if (!(comboBox_reg308.SelectedIndex== -1)) { programacao_reg[(int)registro_atributo[1215+2]+1] = (byte)comboBox_reg308.SelectedIndex; }
 			}
 			else { comboBox_reg308.SelectedIndex = 1;}
 		}
@@ -316,7 +316,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg308_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg308.SelectedIndex== -1)) {programacao_reg[registro_atributo[1390+2]+1] = (byte)comboBox_reg308.SelectedIndex;}
+			if (!(comboBox_reg308.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1390+2]+1] = (byte)comboBox_reg308.SelectedIndex;}
 		}
 		#endregion
 		
@@ -341,7 +341,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg309.SelectedIndex== -1)) {programacao_reg[registro_atributo[1220+2]+1] = (byte)comboBox_reg309.SelectedIndex;}
+				if (!(comboBox_reg309.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1220+2]+1] = (byte)comboBox_reg309.SelectedIndex;}
 			}
 			else { comboBox_reg309.SelectedIndex = 1;}
 		}
@@ -353,7 +353,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg309_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg309.SelectedIndex== -1)) {programacao_reg[registro_atributo[1395+2]+1] = (byte)comboBox_reg309.SelectedIndex;}
+			if (!(comboBox_reg309.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1395+2]+1] = (byte)comboBox_reg309.SelectedIndex;}
 		}
 		#endregion
 		
@@ -377,7 +377,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg310.SelectedIndex== -1)) {programacao_reg[registro_atributo[1225+2]+1] = (byte)comboBox_reg310.SelectedIndex;}
+				if (!(comboBox_reg310.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1225+2]+1] = (byte)comboBox_reg310.SelectedIndex;}
 			}
 			else { comboBox_reg310.SelectedIndex = 1;}
 		}
@@ -390,7 +390,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg310_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg310.SelectedIndex== -1)) {programacao_reg[registro_atributo[1400+2]+1] = (byte)comboBox_reg310.SelectedIndex;}
+			if (!(comboBox_reg310.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1400+2]+1] = (byte)comboBox_reg310.SelectedIndex;}
 		}
 		#endregion
 		
@@ -414,7 +414,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg311.SelectedIndex== -1)) {programacao_reg[registro_atributo[1230+2]+1] = (byte)comboBox_reg311.SelectedIndex;}
+				if (!(comboBox_reg311.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1230+2]+1] = (byte)comboBox_reg311.SelectedIndex;}
 			}
 			else { comboBox_reg311.SelectedIndex = 1;}
 		}
@@ -426,7 +426,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg311_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg311.SelectedIndex== -1)) {programacao_reg[registro_atributo[1405+2]+1] = (byte)comboBox_reg311.SelectedIndex;}
+			if (!(comboBox_reg311.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1405+2]+1] = (byte)comboBox_reg311.SelectedIndex;}
 		}
 		#endregion
 		
@@ -451,7 +451,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg312.SelectedIndex== -1)) {programacao_reg[registro_atributo[1235+2]+1] = (byte)comboBox_reg312.SelectedIndex;}
+				if (!(comboBox_reg312.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1235+2]+1] = (byte)comboBox_reg312.SelectedIndex;}
 			}
 			else { comboBox_reg312.SelectedIndex = 1;}
 		}
@@ -463,7 +463,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg312_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg312.SelectedIndex== -1)) {programacao_reg[registro_atributo[1410+2]+1] = (byte)comboBox_reg312.SelectedIndex;}
+			if (!(comboBox_reg312.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1410+2]+1] = (byte)comboBox_reg312.SelectedIndex;}
 		}
 		#endregion
 		
@@ -488,7 +488,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg313.SelectedIndex== -1)) {programacao_reg[registro_atributo[1240+2]+1] = (byte)comboBox_reg313.SelectedIndex;}
+				if (!(comboBox_reg313.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1240+2]+1] = (byte)comboBox_reg313.SelectedIndex;}
 			}
 			else { comboBox_reg313.SelectedIndex = 1;}
 		}
@@ -500,7 +500,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg313_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg313.SelectedIndex== -1)) {programacao_reg[registro_atributo[1415+2]+1] = (byte)comboBox_reg313.SelectedIndex;}
+			if (!(comboBox_reg313.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1415+2]+1] = (byte)comboBox_reg313.SelectedIndex;}
 		}
 		#endregion
 		
@@ -525,7 +525,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg314.SelectedIndex== -1)) {programacao_reg[registro_atributo[1245+2]+1] = (byte)comboBox_reg314.SelectedIndex;}
+				if (!(comboBox_reg314.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1245+2]+1] = (byte)comboBox_reg314.SelectedIndex;}
 			}
 			else { comboBox_reg314.SelectedIndex = 1;}
 		}
@@ -537,7 +537,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg314_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg314.SelectedIndex== -1)) {programacao_reg[registro_atributo[1420+2]+1] = (byte)comboBox_reg314.SelectedIndex;}
+			if (!(comboBox_reg314.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1420+2]+1] = (byte)comboBox_reg314.SelectedIndex;}
 		}
 		#endregion
 		
@@ -562,7 +562,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg315.SelectedIndex== -1)) {programacao_reg[registro_atributo[1250+2]+1] = (byte)comboBox_reg315.SelectedIndex;}
+				if (!(comboBox_reg315.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1250+2]+1] = (byte)comboBox_reg315.SelectedIndex;}
 			}
 			else { comboBox_reg315.SelectedIndex = 1;}
 		}
@@ -574,7 +574,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg315_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg315.SelectedIndex== -1)) {programacao_reg[registro_atributo[1425+2]+1] = (byte)comboBox_reg315.SelectedIndex;}
+			if (!(comboBox_reg315.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1425+2]+1] = (byte)comboBox_reg315.SelectedIndex;}
 		}
 		#endregion
 		
@@ -596,7 +596,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg316.SelectedIndex== -1)) {programacao_reg[registro_atributo[1255+2]+1] = (byte)comboBox_reg316.SelectedIndex;}
+				if (!(comboBox_reg316.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1255+2]+1] = (byte)comboBox_reg316.SelectedIndex;}
 			}
 			else { comboBox_reg316.SelectedIndex = 1;}
 		}
@@ -608,7 +608,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg316_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg316.SelectedIndex== -1)) {programacao_reg[registro_atributo[1430+2]+1] = (byte)comboBox_reg316.SelectedIndex;}
+			if (!(comboBox_reg316.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1430+2]+1] = (byte)comboBox_reg316.SelectedIndex;}
 		}
 		#endregion
 		
@@ -632,7 +632,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg317.SelectedIndex== -1)) programacao_reg[registro_atributo[1260+2]+1] = (byte)comboBox_reg317.SelectedIndex;
+				if (!(comboBox_reg317.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1260+2]+1] = (byte)comboBox_reg317.SelectedIndex;
 			}
 			else { comboBox_reg317.SelectedIndex = 1;}
 		}
@@ -644,7 +644,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg317_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg317.SelectedIndex== -1)) {programacao_reg[registro_atributo[1435+2]+1] = (byte)comboBox_reg317.SelectedIndex;}
+			if (!(comboBox_reg317.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1435+2]+1] = (byte)comboBox_reg317.SelectedIndex;}
 		}
 		#endregion
 		
@@ -669,7 +669,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg318.SelectedIndex== -1)) {programacao_reg[registro_atributo[1265+2]+1] = (byte)comboBox_reg318.SelectedIndex;}
+				if (!(comboBox_reg318.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1265+2]+1] = (byte)comboBox_reg318.SelectedIndex;}
 			}
 			else { comboBox_reg318.SelectedIndex = 1;}
 		}
@@ -682,7 +682,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg318_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg318.SelectedIndex== -1)) {programacao_reg[registro_atributo[1440+2]+1] = (byte)comboBox_reg318.SelectedIndex;}
+			if (!(comboBox_reg318.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1440+2]+1] = (byte)comboBox_reg318.SelectedIndex;}
 		}
 		#endregion
 		
@@ -707,7 +707,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg319.SelectedIndex== -1)) {programacao_reg[registro_atributo[1270+2]+1] = (byte)comboBox_reg319.SelectedIndex;}
+				if (!(comboBox_reg319.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1270+2]+1] = (byte)comboBox_reg319.SelectedIndex;}
 			}
 			else { comboBox_reg319.SelectedIndex = 1;}
 		}
@@ -719,7 +719,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg319_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg319.SelectedIndex== -1)) {programacao_reg[registro_atributo[1445+2]+1] = (byte)comboBox_reg319.SelectedIndex;}
+			if (!(comboBox_reg319.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1445+2]+1] = (byte)comboBox_reg319.SelectedIndex;}
 		}
 		#endregion
 		
@@ -744,7 +744,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg320.SelectedIndex== -1)) {programacao_reg[registro_atributo[1275+2]+1] = (byte)comboBox_reg320.SelectedIndex;}  
+				if (!(comboBox_reg320.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1275+2]+1] = (byte)comboBox_reg320.SelectedIndex;}  
 			}
 			else { comboBox_reg320.SelectedIndex = 1;}
 		}
@@ -756,7 +756,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg320_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!(comboBox_reg320.SelectedIndex== -1)) {programacao_reg[registro_atributo[1450+2]+1] = (byte)comboBox_reg320.SelectedIndex;}
+			if (!(comboBox_reg320.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1450+2]+1] = (byte)comboBox_reg320.SelectedIndex;}
 		}
 		#endregion
 
@@ -781,7 +781,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg321.SelectedIndex== -1)) {programacao_reg[registro_atributo[1280+2]+1] = (byte)comboBox_reg321.SelectedIndex;}  
+				if (!(comboBox_reg321.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1280+2]+1] = (byte)comboBox_reg321.SelectedIndex;}  
 			}
 			else { comboBox_reg321.SelectedIndex = 1;}
 		}
@@ -793,7 +793,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg321_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (!(comboBox_reg321.SelectedIndex== -1)) {programacao_reg[registro_atributo[1455+2]+1] = (byte)comboBox_reg321.SelectedIndex;}
+			if (!(comboBox_reg321.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1455+2]+1] = (byte)comboBox_reg321.SelectedIndex;}
 		}
 		#endregion
 		
@@ -817,7 +817,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg322.SelectedIndex== -1)) {programacao_reg[registro_atributo[1285+2]+1] = (byte)comboBox_reg322.SelectedIndex;}  
+				if (!(comboBox_reg322.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1285+2]+1] = (byte)comboBox_reg322.SelectedIndex;}  
 			}
 			else { comboBox_reg322.SelectedIndex = 1;}
 		}
@@ -829,7 +829,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg322_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (!(comboBox_reg322.SelectedIndex== -1)) {programacao_reg[registro_atributo[1460+2]+1] = (byte)comboBox_reg322.SelectedIndex;}  
+			if (!(comboBox_reg322.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1460+2]+1] = (byte)comboBox_reg322.SelectedIndex;}  
 		}
 		#endregion
 
@@ -853,7 +853,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg323.SelectedIndex== -1)) programacao_reg[registro_atributo[1290+2]+1] = (byte)comboBox_reg323.SelectedIndex;  
+				if (!(comboBox_reg323.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1290+2]+1] = (byte)comboBox_reg323.SelectedIndex;  
 			}
 			else {comboBox_reg323.SelectedIndex = 1;}
 		}
@@ -865,7 +865,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg323_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (!(comboBox_reg323.SelectedIndex== -1)) {programacao_reg[registro_atributo[1465+2]+1] = (byte)comboBox_reg323.SelectedIndex;}  
+			if (!(comboBox_reg323.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1465+2]+1] = (byte)comboBox_reg323.SelectedIndex;}  
 		}
 		#endregion
 
@@ -889,7 +889,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg324.SelectedIndex== -1)) programacao_reg[registro_atributo[1295+2]+1] = (byte)comboBox_reg324.SelectedIndex;
+				if (!(comboBox_reg324.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1295+2]+1] = (byte)comboBox_reg324.SelectedIndex;
 			}
 			else { comboBox_reg324.SelectedIndex = 1;}
 		}
@@ -901,7 +901,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg324_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (!(comboBox_reg324.SelectedIndex== -1)) {programacao_reg[registro_atributo[1470+2]+1] = (byte)comboBox_reg324.SelectedIndex;}
+			if (!(comboBox_reg324.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1470+2]+1] = (byte)comboBox_reg324.SelectedIndex;}
 		}
 		#endregion
 
@@ -925,7 +925,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg325.SelectedIndex== -1)) programacao_reg[registro_atributo[1300+2]+1] = (byte)comboBox_reg325.SelectedIndex;
+				if (!(comboBox_reg325.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1300+2]+1] = (byte)comboBox_reg325.SelectedIndex;
 			}
 			else { comboBox_reg325.SelectedIndex = 1;}
 		}
@@ -937,7 +937,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg325_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg325.SelectedIndex== -1)) {programacao_reg[registro_atributo[1475+2]+1] = (byte)comboBox_reg325.SelectedIndex;}
+			if (!(comboBox_reg325.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1475+2]+1] = (byte)comboBox_reg325.SelectedIndex;}
 		}
 		#endregion
 
@@ -961,7 +961,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg326.SelectedIndex== -1)) programacao_reg[registro_atributo[1305+2]+1] = (byte)comboBox_reg326.SelectedIndex; 
+				if (!(comboBox_reg326.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1305+2]+1] = (byte)comboBox_reg326.SelectedIndex; 
 			}
 			else { comboBox_reg326.SelectedIndex = 1;}
 		}
@@ -973,7 +973,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg326_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg326.SelectedIndex== -1)) {programacao_reg[registro_atributo[1480+2]+1] = (byte)comboBox_reg326.SelectedIndex;}
+			if (!(comboBox_reg326.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1480+2]+1] = (byte)comboBox_reg326.SelectedIndex;}
 		}
 		#endregion
 
@@ -997,7 +997,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg327.SelectedIndex== -1)) programacao_reg[registro_atributo[1310+2]+1] = (byte)comboBox_reg327.SelectedIndex; 
+				if (!(comboBox_reg327.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1310+2]+1] = (byte)comboBox_reg327.SelectedIndex; 
 			}
 			else { comboBox_reg327.SelectedIndex = 1;}
 		}
@@ -1009,7 +1009,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg327_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg327.SelectedIndex== -1)) {programacao_reg[registro_atributo[1485+2]+1] = (byte)comboBox_reg327.SelectedIndex;}
+			if (!(comboBox_reg327.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1485+2]+1] = (byte)comboBox_reg327.SelectedIndex;}
 		}
 		#endregion
 
@@ -1033,7 +1033,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg328.SelectedIndex== -1)) programacao_reg[registro_atributo[1315+2]+1] = (byte)comboBox_reg328.SelectedIndex;
+				if (!(comboBox_reg328.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1315+2]+1] = (byte)comboBox_reg328.SelectedIndex;
 			}
 			else { comboBox_reg328.SelectedIndex = 1;}
 		}
@@ -1045,7 +1045,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg328_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg328.SelectedIndex== -1)) {programacao_reg[registro_atributo[1490+2]+1] = (byte)comboBox_reg328.SelectedIndex;}
+			if (!(comboBox_reg328.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1490+2]+1] = (byte)comboBox_reg328.SelectedIndex;}
 		}
 		#endregion
 
@@ -1069,7 +1069,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg329.SelectedIndex== -1)) programacao_reg[registro_atributo[1320+2]+1] = (byte)comboBox_reg329.SelectedIndex;
+				if (!(comboBox_reg329.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1320+2]+1] = (byte)comboBox_reg329.SelectedIndex;
 			}
 			else { comboBox_reg329.SelectedIndex = 1; }
 		}
@@ -1081,7 +1081,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg329_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg329.SelectedIndex== -1)) {programacao_reg[registro_atributo[1495+2]+1] = (byte)comboBox_reg329.SelectedIndex;}
+			if (!(comboBox_reg329.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1495+2]+1] = (byte)comboBox_reg329.SelectedIndex;}
 		}
 		#endregion
 
@@ -1105,7 +1105,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg330.SelectedIndex== -1)) programacao_reg[registro_atributo[1325+2]+1] = (byte)comboBox_reg330.SelectedIndex;
+				if (!(comboBox_reg330.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1325+2]+1] = (byte)comboBox_reg330.SelectedIndex;
 			}
 			else { comboBox_reg330.SelectedIndex = 1;}
 		}
@@ -1117,7 +1117,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg330_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg330.SelectedIndex== -1)) {programacao_reg[registro_atributo[1500+2]+1] = (byte)comboBox_reg330.SelectedIndex;}
+			if (!(comboBox_reg330.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1500+2]+1] = (byte)comboBox_reg330.SelectedIndex;}
 		}
 		#endregion
 
@@ -1141,7 +1141,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg331.SelectedIndex== -1)) programacao_reg[registro_atributo[1330+2]+1] = (byte)comboBox_reg331.SelectedIndex;
+				if (!(comboBox_reg331.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1330+2]+1] = (byte)comboBox_reg331.SelectedIndex;
 			}
 			else { comboBox_reg331.SelectedIndex = 1;}
 		}
@@ -1153,7 +1153,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg331_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg331.SelectedIndex== -1)) {programacao_reg[registro_atributo[1505+2]+1] = (byte)comboBox_reg331.SelectedIndex;}
+			if (!(comboBox_reg331.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1505+2]+1] = (byte)comboBox_reg331.SelectedIndex;}
 		}
 		#endregion
 		
@@ -1177,7 +1177,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg332.SelectedIndex== -1)) programacao_reg[registro_atributo[1335+2]+1] = (byte)comboBox_reg332.SelectedIndex;
+				if (!(comboBox_reg332.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1335+2]+1] = (byte)comboBox_reg332.SelectedIndex;
 			}
 			else { comboBox_reg332.SelectedIndex = 1;}
 		}
@@ -1189,7 +1189,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg332_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg332.SelectedIndex== -1)) {programacao_reg[registro_atributo[1510+2]+1] = (byte)comboBox_reg332.SelectedIndex;}
+			if (!(comboBox_reg332.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1510+2]+1] = (byte)comboBox_reg332.SelectedIndex;}
 		}
 		#endregion
 
@@ -1213,7 +1213,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg333.SelectedIndex== -1)) programacao_reg[registro_atributo[1340+2]+1] = (byte)comboBox_reg333.SelectedIndex;
+				if (!(comboBox_reg333.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1340+2]+1] = (byte)comboBox_reg333.SelectedIndex;
 			}
 			else { comboBox_reg333.SelectedIndex = 1;}
 		}
@@ -1225,7 +1225,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg333_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg333.SelectedIndex== -1)) {programacao_reg[registro_atributo[1515+2]+1] = (byte)comboBox_reg333.SelectedIndex;}
+			if (!(comboBox_reg333.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1515+2]+1] = (byte)comboBox_reg333.SelectedIndex;}
 		}
 		#endregion
 
@@ -1249,7 +1249,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg334.SelectedIndex== -1)) programacao_reg[registro_atributo[1345+2]+1] = (byte)comboBox_reg334.SelectedIndex;
+				if (!(comboBox_reg334.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1345+2]+1] = (byte)comboBox_reg334.SelectedIndex;
 			}
 			else { comboBox_reg334.SelectedIndex = 1;}
 		}
@@ -1261,7 +1261,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg334_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg334.SelectedIndex== -1)) {programacao_reg[registro_atributo[1520+2]+1] = (byte)comboBox_reg334.SelectedIndex;}
+			if (!(comboBox_reg334.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1520+2]+1] = (byte)comboBox_reg334.SelectedIndex;}
 		}
 		#endregion
 
@@ -1285,7 +1285,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg335.SelectedIndex== -1)) programacao_reg[registro_atributo[1350+2]+1] = (byte)comboBox_reg335.SelectedIndex;
+				if (!(comboBox_reg335.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1350+2]+1] = (byte)comboBox_reg335.SelectedIndex;
 			}
 			else { comboBox_reg335.SelectedIndex = 1;}
 		}
@@ -1297,7 +1297,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg335_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg335.SelectedIndex== -1)) {programacao_reg[registro_atributo[1525+2]+1] = (byte)comboBox_reg335.SelectedIndex;}
+			if (!(comboBox_reg335.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1525+2]+1] = (byte)comboBox_reg335.SelectedIndex;}
 		}
 		#endregion
 		
@@ -1322,7 +1322,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg336.SelectedIndex== -1)) programacao_reg[registro_atributo[1355+2]+1] = (byte)comboBox_reg336.SelectedIndex;
+				if (!(comboBox_reg336.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1355+2]+1] = (byte)comboBox_reg336.SelectedIndex;
 			}
 			else { comboBox_reg336.SelectedIndex = 1;}
 		}
@@ -1334,7 +1334,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg336_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg336.SelectedIndex== -1)) {programacao_reg[registro_atributo[1530+2]+1] = (byte)comboBox_reg336.SelectedIndex;}
+			if (!(comboBox_reg336.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1530+2]+1] = (byte)comboBox_reg336.SelectedIndex;}
 		}
 		#endregion
 
@@ -1358,7 +1358,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg337.SelectedIndex== -1)) programacao_reg[registro_atributo[1360+2]+1] = (byte)comboBox_reg337.SelectedIndex;
+				if (!(comboBox_reg337.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1360+2]+1] = (byte)comboBox_reg337.SelectedIndex;
 			}
 			else { comboBox_reg337.SelectedIndex = 1;}
 		}
@@ -1370,7 +1370,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg337_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg337.SelectedIndex== -1)) {programacao_reg[registro_atributo[1535+2]+1] = (byte)comboBox_reg337.SelectedIndex;}
+			if (!(comboBox_reg337.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1535+2]+1] = (byte)comboBox_reg337.SelectedIndex;}
 		}
 		#endregion
 		
@@ -1394,7 +1394,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg338.SelectedIndex== -1)) programacao_reg[registro_atributo[1365+2]+1] = (byte)comboBox_reg338.SelectedIndex;
+				if (!(comboBox_reg338.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1365+2]+1] = (byte)comboBox_reg338.SelectedIndex;
 			}
 			else { comboBox_reg338.SelectedIndex = 1;}
 		}
@@ -1406,7 +1406,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg338_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg338.SelectedIndex== -1)) {programacao_reg[registro_atributo[1540+2]+1] = (byte)comboBox_reg338.SelectedIndex;}
+			if (!(comboBox_reg338.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1540+2]+1] = (byte)comboBox_reg338.SelectedIndex;}
 		}
 		#endregion
 
@@ -1430,7 +1430,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg339.SelectedIndex== -1)) programacao_reg[registro_atributo[1370+2]+1] = (byte)comboBox_reg339.SelectedIndex;
+				if (!(comboBox_reg339.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1370+2]+1] = (byte)comboBox_reg339.SelectedIndex;
 			}
 			else { comboBox_reg339.SelectedIndex = 1;}
 		}
@@ -1442,7 +1442,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg339_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg339.SelectedIndex== -1)) {programacao_reg[registro_atributo[1545+2]+1] = (byte)comboBox_reg339.SelectedIndex;}
+			if (!(comboBox_reg339.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1545+2]+1] = (byte)comboBox_reg339.SelectedIndex;}
 		}
 		#endregion
 
@@ -1467,7 +1467,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg340.SelectedIndex== -1)) programacao_reg[registro_atributo[1375+2]+1] = (byte)comboBox_reg340.SelectedIndex;
+				if (!(comboBox_reg340.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1375+2]+1] = (byte)comboBox_reg340.SelectedIndex;
 			}
 			else { comboBox_reg340.SelectedIndex = 1;}
 		}
@@ -1479,7 +1479,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// </summary>
 		private void comboBox_reg340_SelectedIndexChanged(object sender, EventArgs e)
 		{	
-			if (!(comboBox_reg340.SelectedIndex== -1)) {programacao_reg[registro_atributo[1550+2]+1] = (byte)comboBox_reg340.SelectedIndex;}
+			if (!(comboBox_reg340.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1550+2]+1] = (byte)comboBox_reg340.SelectedIndex;}
 		}
 		#endregion
 
