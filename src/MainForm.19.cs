@@ -36,7 +36,7 @@ namespace Microsoft.Samples.SerialTest
 			{
 				i = pos * 2;
 
-				if ((SEGUNDOS_POR_ANO[i + 1] == ano && SEGUNDOS_POR_ANO[i] >= min) || SEGUNDOS_POR_ANO[i + 1] > ano)
+				if ((SEGUNDOS_POR_ANO[i + 1] == ano && SEGUNDOS_POR_ANO[i] > min) || SEGUNDOS_POR_ANO[i + 1] > ano)
 				{
 					// pos is a byte, so if the very first entry already matches, pos-- wraps to
 					// 255 and i becomes 510, past the table pairs. The callers must keep the input
@@ -71,7 +71,7 @@ namespace Microsoft.Samples.SerialTest
 				{
 					i = pos * 2;
 
-					if ((SEG_NO_ANO_BIS[i + 1] == ano && SEG_NO_ANO_BIS[i] >= min) || SEG_NO_ANO_BIS[i + 1] > ano)
+					if ((SEG_NO_ANO_BIS[i + 1] == ano && SEG_NO_ANO_BIS[i] > min) || SEG_NO_ANO_BIS[i + 1] > ano)
 					{
 						pos--;
 						i = pos * 2;
@@ -95,7 +95,7 @@ namespace Microsoft.Samples.SerialTest
 				{
 					i = pos * 2;
 
-					if ((SEG_NO_ANO[i + 1] == ano && SEG_NO_ANO[i] >= min) || SEG_NO_ANO[i + 1] > ano)
+					if ((SEG_NO_ANO[i + 1] == ano && SEG_NO_ANO[i] > min) || SEG_NO_ANO[i + 1] > ano)
 					{
 						pos--;
 						i = pos * 2;
@@ -121,7 +121,7 @@ namespace Microsoft.Samples.SerialTest
 			{
 				i = pos * 2;
 
-				if ((SEG_NO_DIA[i + 1] == ano && SEG_NO_DIA[i] >= min) || SEG_NO_DIA[i + 1] > ano)
+				if ((SEG_NO_DIA[i + 1] == ano && SEG_NO_DIA[i] > min) || SEG_NO_DIA[i + 1] > ano)
 				{
 					pos--;
 					i = pos * 2;
@@ -144,7 +144,7 @@ namespace Microsoft.Samples.SerialTest
 			{
 				i = pos * 2;
 
-				if ((SEG_NA_HORA[i + 1] == ano && SEG_NA_HORA[i] >= min) || SEG_NA_HORA[i + 1] > ano)
+				if ((SEG_NA_HORA[i + 1] == ano && SEG_NA_HORA[i] > min) || SEG_NA_HORA[i + 1] > ano)
 				{
 					pos--;
 					i = pos * 2;
@@ -927,11 +927,11 @@ namespace Microsoft.Samples.SerialTest
 
 		}
 
-		private static int[] SEGUNDOS_POR_ANO;
-		private static int[] SEG_NO_ANO;
-		private static int[] SEG_NO_ANO_BIS;
-		private static int[] SEG_NO_DIA;
-		private static int[] SEG_NA_HORA;
+		private static int[] SEGUNDOS_POR_ANO = tabela_segundos(71, p => (long)(new DateTime(2000 + p, 1, 1) - new DateTime(1970, 1, 1)).TotalSeconds);
+		private static int[] SEG_NO_ANO = tabela_segundos(13, p => (long)(new DateTime(2001, 1, 1).AddMonths(p) - new DateTime(2001, 1, 1)).TotalSeconds);
+		private static int[] SEG_NO_ANO_BIS = tabela_segundos(13, p => (long)(new DateTime(2000, 1, 1).AddMonths(p) - new DateTime(2000, 1, 1)).TotalSeconds);
+		private static int[] SEG_NO_DIA = tabela_segundos(32, p => p * 86400L);
+		private static int[] SEG_NA_HORA = tabela_segundos(25, p => p * 3600L);
 		#endregion
 	}
 }

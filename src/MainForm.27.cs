@@ -25,11 +25,7 @@ namespace Microsoft.Samples.SerialTest
             if (textBox_Identificador_CONFIG.Text == "S269") tipo_rele = "1460_X";
             saveEventoFileDialog1.FileName = "eventos_" + tipo_rele + "_" + maskedTextBox_serie.Text;
 
-            saveEventoFileDialog1.ShowDialog();
-
-            // ShowDialog's result is ignored. A cancelled dialog keeps the suggested name, so
-            // saving still goes ahead unless that name is empty.
-            if (saveEventoFileDialog1.FileName != "")
+            if (saveEventoFileDialog1.ShowDialog() == DialogResult.OK && saveEventoFileDialog1.FileName != "")
             {
                 // The last four characters are cut off and replaced with ".rev". The .txt and .hdr
                 // names further down are made the same way, so all three files share one base
@@ -354,10 +350,10 @@ namespace Microsoft.Samples.SerialTest
                                 if (eventos_em_tela)
                                 {
                                     ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 34] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 35]); //anterior era short ou uint16 (tipo 'unsigned int' na linguagem C) 
-                                    // Raw values above 32768 are shifted down into the negative
+                                    // Raw values from 32768 up are shifted down into the negative
                                     // range before the division by 64. For example, 0x0100 = 256
                                     // gives 4.0.
-                                    if (ftmp > 32768) ftmp = (float)(ftmp - 65535);                                                                                //mas percebi que este float na realidade é um inteiro32 sinalizado com 10 grandezas homogêneas inteiras (divisão posterior por 64) 
+                                    if (ftmp >= 32768) ftmp = (float)(ftmp - 65536);                                                                                //mas percebi que este float na realidade é um inteiro32 sinalizado com 10 grandezas homogêneas inteiras (divisão posterior por 64) 
                                     ftmp = (float)(ftmp / 64.0);                                                                                                   //de 32768 a 32767 -> +32768 é -16384  +16384
                                     convert_data_to_string_perfil(ftmp);                                                                                                                  //É O TODO QUE É FLOAT É CONVERTIDO POR ESTE ALGORITMO O MAIS RÁPIDO PARA USO NO CELERON466
                                     work_txt = work_txt + tmp_string + ";";
@@ -374,12 +370,13 @@ namespace Microsoft.Samples.SerialTest
                                 if (eventos_em_tela)
                                 {
                                     ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 38] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 39]); //anterior era short ou uint16 (tipo 'unsigned int' na linguagem C) 
-                                    if (ftmp > 32768) ftmp = (float)(ftmp - 65535);                                                                                //mas percebi que este float na realidade é um inteiro32 sinalizado com 10 grandezas homogêneas inteiras (divisão posterior por 64) 
+                                    if (ftmp >= 32768) ftmp = (float)(ftmp - 65536);                                                                                //mas percebi que este float na realidade é um inteiro32 sinalizado com 10 grandezas homogêneas inteiras (divisão posterior por 64) 
                                     ftmp = (float)(ftmp / 64.0);                                                                                                   //de 32768 a 32767 -> +32768 é -16384  +16384
                                     convert_data_to_string_perfil(ftmp);					       //É O TODO QUE É FLOAT É CONVERTIDO POR ESTE ALGORITMO O MAIS RÁPIDO PARA USO NO CELERON466
-                                    // The row ends after the last average.
-                                    work_txt = work_txt + tmp_string + ";\r\n";
+                                    work_txt = work_txt + tmp_string + ";";
                                 }
+                                // The row ends after the last average.
+                                work_txt = work_txt + "\r\n";
                             }
                         }
                     }
@@ -521,6 +518,8 @@ namespace Microsoft.Samples.SerialTest
 
                 button_ler_perfil.Text = "Ler perfil";
                 button_coseno_fi.Enabled = true;
+                buttonLeft.Enabled = true;
+                buttonRight.Enabled = true;
                 if (label847.Text == "BLOQUEADO") textBox11.Text = "PROGRAMAÇÃO/ATUAÇÃO BLOQUEADOS POR SENHA (Programação em tela não irá ser gravada no relé)";
                 else textBox11.Text = "Aguardando comando";
                 lendo_perfil_oscilo_eventos = false;

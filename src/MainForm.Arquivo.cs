@@ -683,6 +683,9 @@ namespace Microsoft.Samples.SerialTest
                     indice_do_atributo = 1705;//474 + 2 + 609 entradas de efeito remoto P1 à P15
                     for (int i = 0; i < 141; i++) binarywriter.Write(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i]);
                 }
+                //rele 1470 (26/11/2010)
+                indice_do_atributo = 1300;//474 + 2 + 77 Tipo de Curva da Proteção de Tensão + Curva de Proteção de Tensão
+                for (int i = 0; i < 2; i++) binarywriter.Write(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i]);
                 //rele 1480 (15/03/2011) e (28/01/2013)
                 indice_do_atributo = 115;//474 + 2 + 112 + 114 Horário de Verão(Mês_inicio_e_fim, semana_mes_inicio + semana_mes_fim, dia_semana_inicio + dia_semana_fim, hora_inicio + hora_fim), + 102 / 103 Modo De Programação Do Horário Verão + 124 / 125 Confirmação Do Horário Verão + 126 / 127 HISTORICO horario verão
                 for (int i = 0; i < 6; i++) binarywriter.Write(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i]);
