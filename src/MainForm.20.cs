@@ -692,27 +692,27 @@ namespace Microsoft.Samples.SerialTest
             toolTip1.SetToolTip(maskedTextBox_reg251, texto_faixa[251]);
 
             // Endereco Rede
-            toolTip1.SetToolTip(comboBox_reg441, texto_faixa[441]);
-            toolTip1.SetToolTip(checkBox_reg442, texto_faixa[442]);
-            toolTip1.SetToolTip(checkBox_reg443, texto_faixa[443]);
+            toolTip1.SetToolTip(comboBox_reg441, texto_faixa[423]);
+            toolTip1.SetToolTip(checkBox_reg442, texto_faixa[424]);
+            toolTip1.SetToolTip(checkBox_reg443, texto_faixa[425]);
 
             // LHRT
-            toolTip1.SetToolTip(maskedTextBox_reg444, texto_faixa[444]);
-            toolTip1.SetToolTip(maskedTextBox_reg445, texto_faixa[445]);
-            toolTip1.SetToolTip(maskedTextBox_reg446, texto_faixa[446]);
-            toolTip1.SetToolTip(maskedTextBox_reg447, texto_faixa[447]);
-            toolTip1.SetToolTip(maskedTextBox_reg448, texto_faixa[448]);
-            toolTip1.SetToolTip(maskedTextBox_reg449, texto_faixa[449]);
-            toolTip1.SetToolTip(maskedTextBox_reg450, texto_faixa[450]);
-            toolTip1.SetToolTip(maskedTextBox_reg451, texto_faixa[451]);
-            toolTip1.SetToolTip(maskedTextBox_reg452, texto_faixa[452]);
-            toolTip1.SetToolTip(maskedTextBox_reg453, texto_faixa[453]);
-            toolTip1.SetToolTip(maskedTextBox_reg454, texto_faixa[454]);
-            toolTip1.SetToolTip(comboBox_reg455, texto_faixa[455]);
-            toolTip1.SetToolTip(checkBox_reg456, texto_faixa[456]);
-            toolTip1.SetToolTip(maskedTextBox_reg457, texto_faixa[457]);
-            toolTip1.SetToolTip(comboBox_reg458, texto_faixa[458]);
-            toolTip1.SetToolTip(checkBox_reg459, texto_faixa[459]);
+            toolTip1.SetToolTip(maskedTextBox_reg444, texto_faixa[426]);
+            toolTip1.SetToolTip(maskedTextBox_reg445, texto_faixa[427]);
+            toolTip1.SetToolTip(maskedTextBox_reg446, texto_faixa[428]);
+            toolTip1.SetToolTip(maskedTextBox_reg447, texto_faixa[429]);
+            toolTip1.SetToolTip(maskedTextBox_reg448, texto_faixa[430]);
+            toolTip1.SetToolTip(maskedTextBox_reg449, texto_faixa[431]);
+            toolTip1.SetToolTip(maskedTextBox_reg450, texto_faixa[432]);
+            toolTip1.SetToolTip(maskedTextBox_reg451, texto_faixa[433]);
+            toolTip1.SetToolTip(maskedTextBox_reg452, texto_faixa[434]);
+            toolTip1.SetToolTip(maskedTextBox_reg453, texto_faixa[435]);
+            toolTip1.SetToolTip(maskedTextBox_reg454, texto_faixa[436]);
+            toolTip1.SetToolTip(comboBox_reg455, texto_faixa[437]);
+            toolTip1.SetToolTip(checkBox_reg456, texto_faixa[438]);
+            toolTip1.SetToolTip(maskedTextBox_reg457, texto_faixa[439]);
+            toolTip1.SetToolTip(comboBox_reg458, texto_faixa[440]);
+            toolTip1.SetToolTip(checkBox_reg459, texto_faixa[441]);
 
 
 
