@@ -1086,8 +1086,8 @@ namespace Microsoft.Samples.SerialTest
             mWidthPixels = WidthPixels;
             mHeightPixels = HeightPixels;
 
-            // Start with an empty 16-bit bitmap.
-            mBitmap = new System.Drawing.Bitmap(WidthPixels, HeightPixels, System.Drawing.Imaging.PixelFormat.Format16bppRgb555);
+            // Start with an empty bitmap, 32-bit: Mono's libgdiplus cannot draw on 16-bit ones.
+            mBitmap = new System.Drawing.Bitmap(WidthPixels, HeightPixels, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
 
             // Get a raster graphics pane on this bitmap
             mGraphics = Graphics.FromImage(ChartBitmap);

@@ -7,10 +7,6 @@ namespace Microsoft.Samples.SerialTest
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        // Event number k = (byte - 24) * 8 + bit of lanes y1..y31, in the order FunctionDiagram
-        // draws them (old and Vx19 maps); -1 = lane drawn in white.
-        private static readonly int[] EVENTO_DA_LINHA = { 39, 38, 37, 36, 35, 34, 33, 45, 44, 43, 42, 41, 40, 20, 21, 19, 18, 17, 16, 31, 14, 28, 2, 1, 0, 13, 12, 11, 10, 9, 8 };
-        private static readonly int[] EVENTO_DA_LINHA_Vx19 = { -1, -1, -1, 39, 38, 37, 36, 35, 34, 33, 43, 40, 20, 21, 19, 18, 17, 16, 31, 14, 28, 2, 1, 0, 13, 12, 11, 29, 10, 9, 8 };
         private int leitura_cursor = 0;
 
         // Pairs (low 16 bits, high part) of the seconds at the start of each period, as
@@ -198,17 +194,7 @@ namespace Microsoft.Samples.SerialTest
             label_temperatura.Text = "VAt";
             label_temperatura.ForeColor = Color.Green;
             label_temperatura.Location = new Point(458, 72);
-
-            // Names the lanes after the events they draw.
-            bool Vx19 = (tipo_float == 291 && versao_float > 1.18) || ((tipo_float == 268 || tipo_float == 269) && versao_float > 4.18) || (tipo_float == 294 && versao_float > 1.12);
-            for (int y = 1; y < 32; y++)
-            {
-                int k = Vx19 ? EVENTO_DA_LINHA_Vx19[y - 1] : EVENTO_DA_LINHA[y - 1];
-                Control linha = tabPage_memoria_1468.Controls["label_y" + y];
-                linha.Text = k < 0 ? "" : (Vx19 ? texto_eventos_Vx19[k] : texto_eventos[k]);
-                linha.Visible = true;
-                linha.BringToFront();
-            }
+            for (int y = 1; y < 32; y++) tabPage_memoria_1468.Controls["label_y" + y].Visible = true;
         }
 
         private void button_eventos_1468_Click(object sender, EventArgs e)
@@ -312,6 +298,11 @@ namespace Microsoft.Samples.SerialTest
                 else convert_data_to_string_perfil(valor_perfil_1468(p, campos[c]));
                 caixas[c].Text = tmp_string;
             }
+            if (fixou_cursor_1)
+            {
+                TimeSpan delta = TimeSpan.FromMilliseconds(Math.Abs(time_tic_dnp_new - time_tic_dnp_old));
+                label_delta_time.Text = delta.Days + "d " + delta.ToString(@"hh\:mm\:ss\.fff");
+            }
         }
 
         private void panel_grafico_1468_MouseMove(object sender, MouseEventArgs e)
@@ -319,24 +310,22 @@ namespace Microsoft.Samples.SerialTest
             if (!fixou_cursor_2) mostrar_leitura_1468(imagem_perfil ? e.X : (int)(e.X / 2.5));
         }
 
-        // First click fixes a marker on the point, second fixes the cursor and shows the time
-        // between them, third frees both.
+        // First click fixes a marker on the point (the readouts then show the time from it),
+        // second fixes the cursor, third frees both.
         private void panel_grafico_1468_MouseClick(object sender, MouseEventArgs e)
         {
-            mostrar_leitura_1468(imagem_perfil ? e.X : (int)(e.X / 2.5));
             if (!fixou_cursor_1)
             {
+                mostrar_leitura_1468(imagem_perfil ? e.X : (int)(e.X / 2.5));
                 fixou_cursor_1 = true;
                 time_tic_dnp_old = time_tic_dnp_new;
                 pictureBox25.Location = pictureBox26.Location;
                 pictureBox25.Visible = true;
-                label_delta_time.Text = "delta";
             }
             else if (!fixou_cursor_2)
             {
                 fixou_cursor_2 = true;
-                TimeSpan delta = TimeSpan.FromMilliseconds(Math.Abs(time_tic_dnp_new - time_tic_dnp_old));
-                label_delta_time.Text = delta.Days + "d " + delta.ToString(@"hh\:mm\:ss\.fff");
+                mostrar_leitura_1468(imagem_perfil ? e.X : (int)(e.X / 2.5));
             }
             else
             {
@@ -431,6 +420,7 @@ namespace Microsoft.Samples.SerialTest
 
                 arquivo_lido = true;
                 programacao_view();
+                atualiza_senhas_versao();
 
                 fixou_cursor_2 = false;
                 fixou_cursor_1 = false;

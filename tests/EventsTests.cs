@@ -50,6 +50,13 @@ public class EventsTests
         t.Start();
     }
 
+    // Starts as on a first run: accepting the terms enables the read and file buttons.
+    static App Iniciar(string porta = null)
+    {
+        File.Delete(@"c:\Calvano\URS1460_X\URS1460_X.ini");
+        return App.Start(porta);
+    }
+
     static string Pasta()
     {
         var p = Path.Combine(Path.GetTempPath(), "ev-" + Guid.NewGuid().ToString("N"));
@@ -73,12 +80,11 @@ public class EventsTests
     public void LerEventos_PreencheBuffer_DesenhaGrafico_CursorMostraPonto()
     {
         using (var relay = StandIn.Start(StandIn.Regs(0xBB80, Eventos())))
-        using (var app = App.Start(relay.Port))
+        using (var app = Iniciar(relay.Port))
         {
             Ler(app, "button_ler_eventos", () => app.Get<Button>("button_ler_eventos").Text == "Ler eventos");
             Assert.Equal(Eventos(), app.Get<byte[]>("eventos_buffer").Take(120).ToArray());
             Assert.NotNull(app.Get<Panel>("panel_grafico").BackgroundImage);
-            Assert.Equal("TRIP TEMPO LONGO", app.Get<Label>("label_y31").Text);
 
             Cursor(app, 0);
             Assert.Equal("15/03/2024 12:00:00.000", app.Get<Label>("label_dia").Text + " " + app.Get<Label>("label_hora").Text);
@@ -94,7 +100,7 @@ public class EventsTests
     public void LerPerfil_PreencheBuffer_DesenhaGrafico_CursorMostraPonto()
     {
         using (var relay = StandIn.Start(StandIn.Regs(0x4A38, Perfil())))
-        using (var app = App.Start(relay.Port))
+        using (var app = Iniciar(relay.Port))
         {
             Ler(app, "button_ler_perfil", () => app.Get<Button>("button_ler_perfil").Text == "Ler perfil");
             Assert.Equal(Perfil(), app.Get<byte[]>("perfil_buffer").Take(96).ToArray());
@@ -112,7 +118,7 @@ public class EventsTests
     public void Eventos_GravaRevETxt_AbreOsMesmosRegistros()
     {
         string pasta = Pasta();
-        using (var app = App.Start())
+        using (var app = Iniciar())
         {
             var eventos = app.Get<byte[]>("eventos_buffer");
             Eventos().CopyTo(eventos, 0);
@@ -136,7 +142,7 @@ public class EventsTests
     public void Perfil_GravaRpcETxt_AbreOsMesmosRegistros()
     {
         string pasta = Pasta();
-        using (var app = App.Start())
+        using (var app = Iniciar())
         {
             var perfil = app.Get<byte[]>("perfil_buffer");
             Perfil().CopyTo(perfil, 0);
@@ -157,7 +163,7 @@ public class EventsTests
     [Fact]
     public void GravarEventos_Cancelado_NaoGravaNada()
     {
-        using (var app = App.Start())
+        using (var app = Iniciar())
         {
             int antes = Directory.GetFiles(".", "eventos_*").Length;
             Responder(null);
