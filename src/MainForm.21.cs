@@ -170,7 +170,7 @@ namespace Microsoft.Samples.SerialTest
                                     // offset 3. Any change to the layout of programacao_reg has to
                                     // keep these offsets consistent.
                                     Array.Copy(modbus.receiveBuffer, programacao_reg, 253);
-                                    update_prog2();
+                                    ler_prog_click2();
                                     break;
                                 case 0x7D:
                                     Array.Copy(modbus.receiveBuffer, 3, programacao_reg, 253, 253);
@@ -187,7 +187,7 @@ namespace Microsoft.Samples.SerialTest
                                     }
                                     if (tipo_float == 294.0f)
                                     {
-                                        update_prog3();
+                                        ler_prog_click3();
                                     }
                                     if (tipo_float == 65535.0f)
                                     {
@@ -210,7 +210,7 @@ namespace Microsoft.Samples.SerialTest
                                     Array.Copy(modbus.receiveBuffer, 3, programacao_reg, 505, 13); 
                                     if ((tipo_float == 291.0f && versao_float > 1.2) || ((tipo_float == 268.0f || tipo_float == 269.0f) && versao_float > 4.2) || ((tipo_float == 294.0f) && versao_float_IHM > 1.14))
                                     {
-                                        update_prog5();
+                                        ler_prog_click5();
                                     }
                                     else if ((tipo_float == 294.0f) && (versao_float_IHM > 1.03 && versao_float_IHM < 1.09))
                                     {
@@ -254,7 +254,7 @@ namespace Microsoft.Samples.SerialTest
                                     }
                                     if (tipo_float == 294.0f && versao_float > 1.03 && LendoNomeArquivo == false && LendoNumeroSerie == false)
                                     {
-                                        update_prog4();
+                                        ler_prog_click4();
                                     }
                                     break;
                                 case 0x122:
@@ -422,7 +422,7 @@ namespace Microsoft.Samples.SerialTest
                                             // write starts from the first block.
                                             tentativas = 20;
                                             modbus.address = 0;
-                                            write_prog1_click();
+                                            write_prog_protecao_click_1();
                                         }
                                         else
                                         {
@@ -485,7 +485,7 @@ namespace Microsoft.Samples.SerialTest
                                 case 0x00:
                                     if ((tipo_float == 291.0f && versao_float < 1.04 ) || tipo_float == 294.0f)
                                     {
-                                        write_prog2_click();
+                                        write_prog_protecao_click_9();
                                     }
                                     if ((tipo_float == 291.0f && versao_float > 1.03) || ((tipo_float == 268.0f || tipo_float == 269.0f) && versao_float > 4.03))
                                     {
@@ -570,11 +570,11 @@ namespace Microsoft.Samples.SerialTest
                                     }
                                     if (tipo_float == 294.0f && versao_float > 1.03)
                                     {
-                                        write_prog4_click();
+                                        write_prog_comunicacao_click_7();
                                     }
                                     break;
                                 case 0x6D:
-                                    write_prog_comunicacao_click_cemig();
+                                    write_prog_comunicacao_click_syteto();
                                     break;
                                 case 0x82:
                                     ler_prog_click1();
@@ -616,7 +616,7 @@ namespace Microsoft.Samples.SerialTest
 
                                         if (tipo_float == 294.0f)
                                         {
-                                            write_prog5_click();
+                                            write_prog_protecao_click_10();
                                         }
                                     }
                                     break;
@@ -669,7 +669,7 @@ namespace Microsoft.Samples.SerialTest
                                     write_prog_protecao_click_13();
                                     break;
                                 case 0x80:
-                                    write_prog_click_cemig();
+                                    write_prog_click_syteto();
                                     break;
                                 case 0x12D:
                                     write_prog_click_logica_2();
@@ -708,7 +708,7 @@ namespace Microsoft.Samples.SerialTest
                                 case 0x1B9:
                                     if ((tipo_float == 291.0f && versao_float > 1.23) || ((tipo_float == 268.0f || tipo_float == 269) && versao_float > 4.23) || ((tipo_float == 294.0f) && versao_float > 1.15))
                                     {
-                                        write_prog_click_eaton();
+                                        write_prog_click_dallatia();
                                     }
                                     else
                                     {
@@ -755,7 +755,7 @@ namespace Microsoft.Samples.SerialTest
 
                                     if (tipo_float == 294.0f)
                                     {
-                                        write_prog5_click();
+                                        write_prog_protecao_click_10();
                                     }
                                     break;
                                 case 0x1C1:
@@ -1126,7 +1126,7 @@ namespace Microsoft.Samples.SerialTest
                                         }
                                         if (tipo_float == 294.0f && versao_float > 1.03)
                                         {
-                                            write_prog_5();
+                                            write_prog_senha();
                                         }
                                         break;
                                     case 0xFD:
@@ -1163,13 +1163,13 @@ namespace Microsoft.Samples.SerialTest
                                         write_relogio();
                                         break;
                                     case 0x1B9:
-                                        write_prog_cemig();
+                                        write_prog_syteto();
                                         break;
                                     case 0x1BD:
-                                        write_prog_comunicacao_cemig();
+                                        write_prog_comunicacao_syteto();
                                         break;
                                     case 0x1C1:
-                                        write_prog_eaton();
+                                        write_prog_dallatia();
                                         break;
                                     default:
                                         break;

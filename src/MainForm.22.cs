@@ -153,7 +153,7 @@ namespace Microsoft.Samples.SerialTest
                         button_gravar_arquivo_perfil.Enabled = false;
 
                         modbus.address = 0;
-                        write_prog1_click();
+                        write_prog_protecao_click_1();
                         Cursor.Current = Cursors.Arrow;
                     }
                     // Type 0x0123 with version 1.04 or newer, or types 0x010C/0x010D above 4.03,

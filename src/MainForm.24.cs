@@ -272,9 +272,32 @@ namespace Microsoft.Samples.SerialTest
             prog_view_run= true;
             programacao_view();
             prog_view_run= false;
+            atualiza_senhas_versao();
+          }
+          //mant 1.19 ini
 
-            // Model 294 above 1.03 is added here, although it is not in the layout tests above.
-            // The password groups are shown for it, but its file was read with the older layout.
+          maskedTextBox_reg062.Enabled = true;
+          maskedTextBox_reg063.Enabled = true;
+          comboBox_reg064.Enabled = true;
+          comboBox_reg065.Enabled = true;
+          comboBox_reg066.Enabled = true;
+          maskedTextBox_reg067.Enabled = true;
+          checkBox_HabAckLk.Enabled = true;
+          checkBox_HabAckRn.Enabled = true;
+          //mant 1.19 fim
+
+          enable_masked_arquivos_ihm();
+        }
+
+        /// <summary>
+        /// Password-area states and version-dependent controls, applied after a file load and
+        /// after a relay read (update_prog).
+        /// </summary>
+        private void atualiza_senhas_versao()
+        {
+            // Model 294 above 1.03 is added here, although it is not in the file layout tests of
+            // ler_arquivo_config_void. The password groups are shown for it, but its file was read
+            // with the older layout.
             if (((tipo_float == 291)&&(versao_float > 1.03))||(((tipo_float == 268)||(tipo_float == 269))&&(versao_float > 4.03))||((tipo_float == 294)&&(versao_float > 1.03))) {
       
               groupBox33.Visible = true;
@@ -651,20 +674,6 @@ namespace Microsoft.Samples.SerialTest
               Enable_versao_1_21(false);
             }
           }
-          //mant 1.19 ini
-
-          maskedTextBox_reg062.Enabled = true;
-          maskedTextBox_reg063.Enabled = true;
-          comboBox_reg064.Enabled = true;
-          comboBox_reg065.Enabled = true;
-          comboBox_reg066.Enabled = true;
-          maskedTextBox_reg067.Enabled = true;
-          checkBox_HabAckLk.Enabled = true;
-          checkBox_HabAckRn.Enabled = true;
-          //mant 1.19 fim
-
-          enable_masked_arquivos_ihm();
-        }
 
         private void button_gravar_arquivo_config_icone_Click(object sender, System.EventArgs e)
         {
