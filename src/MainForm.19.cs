@@ -252,7 +252,7 @@ namespace Microsoft.Samples.SerialTest
 		public const int QTY_BYTES_PONTO_PC = 32;
 		public int rele_address;
 		public double temp_double;
-		public Serial_modbus modbus;
+		public Serial_modbus modbus = new Serial_modbus();
 		private System.Windows.Forms.ComboBox comboBox_seleciona_BPS_computador;
 		private System.Windows.Forms.ComboBox comboBox_seleciona_com;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_tempo_retransmissao;
