@@ -281,10 +281,7 @@ public string[] texto_faixa={
 	    public bool imagem_perfil = false;
 	    
 	    public bool write_senha_digitada = false;
-        /// <summary>
-        /// This is the only write_senha_* flag that starts true.
-        /// </summary>
-        public bool write_senha_programada = true;
+        public bool write_senha_programada = false;
         public bool write_senha_digitada_protecao = false;
         public bool write_senha_programada_protecao = false;
         public bool write_senha_digitada_comunicacao = false;
