@@ -252,7 +252,7 @@ namespace Microsoft.Samples.SerialTest
                                     {
                                         update_prog();
                                     }
-                                    if (tipo_float == 294.0f && versao_float > 1.03 && LendoNomeArquivo == false && LendoNumeroSerie == false)
+                                    else if (tipo_float == 294.0f && versao_float > 1.03 && LendoNomeArquivo == false && LendoNumeroSerie == false)
                                     {
                                         ler_prog_click4();
                                     }
@@ -267,7 +267,7 @@ namespace Microsoft.Samples.SerialTest
                                     {
                                         update_prog();
                                     }
-                                    if (tipo_float == 294.0f && versao_float > 1.03 && LendoNomeArquivo == false && LendoNumeroSerie == false)
+                                    else if (tipo_float == 294.0f && versao_float > 1.03 && LendoNomeArquivo == false && LendoNumeroSerie == false)
                                     {
                                         ler_prog_click_logica_1();
                                     }
