@@ -359,10 +359,10 @@ namespace Microsoft.Samples.SerialTest
                 textBox_Versao_CONFIG.Text = textBox_reg137.Text; 
                 versao_float_IHM = versao_float;
             }
-            else
+            else if (!LendoIhm)
             {
-                // An unknown type closes the link before update_tipo_versao decides what to do
-                // with it.
+                // An unknown type closes the link. In a panel session update_tipo_versao decides,
+                // as an empty file (0xFFFF) still has register 299 to reset.
                 desconectar();
             }
 

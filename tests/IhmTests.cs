@@ -60,6 +60,19 @@ public class IhmTests
     }
 
     [Fact]
+    public void Arquivo_vazio_mostra_memoria_vazia_e_solta_o_painel()
+    {
+        using (var relay = StandIn.Start(294, StandIn.Slot(3, 136, 0xFF, 0xFF, 0xFF, 0xFF)))
+        using (var app = Abre(relay))
+        {
+            app.Get<ComboBox>("comboBox_reg299_LER").SelectedIndex = 3;
+            Executa(app, "button_ler_IHM");
+            Assert.Equal("Memória Vazia", app.Get<MaskedTextBox>("maskedTextBox_reg283").Text);
+            Assert.Equal(new byte[2], relay.Registers(299, 1));
+        }
+    }
+
+    [Fact]
     public void Nome_em_branco_nao_grava()
     {
         using (var relay = Painel())
