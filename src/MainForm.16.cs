@@ -21,10 +21,10 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg422.Focus();
                 comboBox_reg422.SelectAll();
-                // Attribute rows are five entries apart, reg421 to reg440 running 1780 to 1875
+                // Attribute rows are five entries apart, reg421 to reg440 running 1955 to 2050
                 // here; entry +2 of a row gives the register's slot, and the byte goes one past
                 // that slot.
-                int indice_do_atributo = 1780;
+                int indice_do_atributo = 1955;
                 // SelectedIndex is -1 when nothing is picked; skipping that case keeps -1 from
                 // being cast to a byte and stored. The index must fit in a byte, so lists longer
                 // than 256 items would wrap.
@@ -34,8 +34,7 @@ namespace Microsoft.Samples.SerialTest
          }//fim comboBox_reg421_KeyPress
         /// <summary>
         /// Stores the pick as soon as the selection changes, so a mouse choice is kept even without
-        /// Enter. This handler reads the row at 1955, not the 1780 used on Enter; for both writes
-        /// to land in the same slot, registro_atributo must hold the same value at 1957 and 1782.
+        /// Enter. This handler reads the row at 1955, the same one Enter uses.
         /// </summary>
         private void comboBox_reg421_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -45,7 +44,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg421.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg421.SelectedIndex);
         }
         /// <summary>
-        /// Same as reg421: Enter moves on to reg423 and stores the pick from row 1785; any other
+        /// Same as reg421: Enter moves on to reg423 and stores the pick from row 1960; any other
         /// key resets the selection to index 1.
         /// </summary>
         private void comboBox_reg422_KeyPress(object sender, KeyPressEventArgs e)
@@ -54,14 +53,13 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg423.Focus();
                 comboBox_reg423.SelectAll();
-                int indice_do_atributo = 1785;
+                int indice_do_atributo = 1960;
                 if (comboBox_reg422.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg422.SelectedIndex);
             }
             else comboBox_reg422.SelectedIndex = 1;
         }//fim comboBox_reg422_KeyPress
         /// <summary>
-        /// Stores from row 1960, while Enter stores from 1785; both must point to the same slot for
-        /// the two paths to agree.
+        /// Stores from row 1960, as Enter does.
         /// </summary>
         private void comboBox_reg422_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -74,7 +72,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg424.Focus();
                 comboBox_reg424.SelectAll();
-                int indice_do_atributo = 1790;
+                int indice_do_atributo = 1965;
                 if (comboBox_reg423.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg423.SelectedIndex);
             }
             else comboBox_reg423.SelectedIndex = 1;
@@ -85,7 +83,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg423.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg423.SelectedIndex);
         }
         /// <summary>
-        /// Same pattern as the boxes above: Enter goes to reg425 and stores from row 1795.
+        /// Same pattern as the boxes above: Enter goes to reg425 and stores from row 1970.
         /// </summary>
         private void comboBox_reg424_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -93,14 +91,14 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg425.Focus();
                 comboBox_reg425.SelectAll();
-                int indice_do_atributo = 1795;
+                int indice_do_atributo = 1970;
                 if (comboBox_reg424.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg424.SelectedIndex);
             }
             else comboBox_reg424.SelectedIndex = 1;
         }//fim comboBox_reg424_KeyPress
 
         /// <summary>
-        /// Stores from row 1970; the Enter path uses 1795.
+        /// Stores from row 1970; the Enter path uses the same row.
         /// </summary>
         private void comboBox_reg424_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -113,7 +111,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg426.Focus();
                 comboBox_reg426.SelectAll();
-                int indice_do_atributo = 1800;
+                int indice_do_atributo = 1975;
                 if (comboBox_reg425.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg425.SelectedIndex);
             }
             else comboBox_reg425.SelectedIndex = 1;
@@ -124,7 +122,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg425.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg425.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg427 and stores from row 1805.
+        /// Enter goes to reg427 and stores from row 1980.
         /// </summary>
         private void comboBox_reg426_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -132,7 +130,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg427.Focus();
                 comboBox_reg427.SelectAll();
-                int indice_do_atributo = 1805;
+                int indice_do_atributo = 1980;
                 if (comboBox_reg426.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg426.SelectedIndex);
             }
             else comboBox_reg426.SelectedIndex = 1;
@@ -144,7 +142,7 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// Enter goes to reg428 and stores from row 1810.
+        /// Enter goes to reg428 and stores from row 1985.
         /// </summary>
         private void comboBox_reg427_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -152,7 +150,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg428.Focus();
                 comboBox_reg428.SelectAll();
-                int indice_do_atributo = 1810;
+                int indice_do_atributo = 1985;
                 if (comboBox_reg427.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg427.SelectedIndex);
             }
             else comboBox_reg427.SelectedIndex = 1;
@@ -163,7 +161,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg427.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg427.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg429 and stores from row 1815.
+        /// Enter goes to reg429 and stores from row 1990.
         /// </summary>
         private void comboBox_reg428_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -171,7 +169,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg429.Focus();
                 comboBox_reg429.SelectAll();
-                int indice_do_atributo = 1815;
+                int indice_do_atributo = 1990;
                 if (comboBox_reg428.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg428.SelectedIndex);
             }
             else comboBox_reg428.SelectedIndex = 1;
@@ -182,7 +180,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg428.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg428.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg430 and stores from row 1820.
+        /// Enter goes to reg430 and stores from row 1995.
         /// </summary>
         private void comboBox_reg429_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -190,7 +188,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg430.Focus();
                 comboBox_reg430.SelectAll();
-                int indice_do_atributo = 1820;
+                int indice_do_atributo = 1995;
                 if (comboBox_reg429.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg429.SelectedIndex);
             }
             else comboBox_reg429.SelectedIndex = 1;
@@ -202,7 +200,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg429.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg429.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg431 and stores from row 1825.
+        /// Enter goes to reg431 and stores from row 2000.
         /// </summary>
         private void comboBox_reg430_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -210,7 +208,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg431.Focus();
                 comboBox_reg431.SelectAll();
-                int indice_do_atributo = 1825;
+                int indice_do_atributo = 2000;
                 if (comboBox_reg430.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg430.SelectedIndex);
             }
             else comboBox_reg430.SelectedIndex = 1;
@@ -222,7 +220,7 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// Enter goes to reg432 and stores from row 1830.
+        /// Enter goes to reg432 and stores from row 2005.
         /// </summary>
         private void comboBox_reg431_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -230,7 +228,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg432.Focus();
                 comboBox_reg432.SelectAll();
-                int indice_do_atributo = 1830;
+                int indice_do_atributo = 2005;
                 if (comboBox_reg431.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg431.SelectedIndex);
             }
             else comboBox_reg431.SelectedIndex = 1;
@@ -241,7 +239,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg431.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg431.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg433 and stores from row 1835.
+        /// Enter goes to reg433 and stores from row 2010.
         /// </summary>
         private void comboBox_reg432_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -249,7 +247,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg433.Focus();
                 comboBox_reg433.SelectAll();
-                int indice_do_atributo = 1835;
+                int indice_do_atributo = 2010;
                 if (comboBox_reg432.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg432.SelectedIndex);
             }
             else comboBox_reg432.SelectedIndex = 1;
@@ -260,7 +258,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg432.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg432.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg434 and stores from row 1840.
+        /// Enter goes to reg434 and stores from row 2015.
         /// </summary>
         private void comboBox_reg433_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -268,7 +266,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg434.Focus();
                 comboBox_reg434.SelectAll();
-                int indice_do_atributo = 1840;
+                int indice_do_atributo = 2015;
                 if (comboBox_reg433.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg433.SelectedIndex);
             }
             else comboBox_reg433.SelectedIndex = 1;
@@ -280,7 +278,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg433.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg433.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg435 and stores from row 1845.
+        /// Enter goes to reg435 and stores from row 2020.
         /// </summary>
         private void comboBox_reg434_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -288,7 +286,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg435.Focus();
                 comboBox_reg435.SelectAll();
-                int indice_do_atributo = 1845;
+                int indice_do_atributo = 2020;
                 if (comboBox_reg434.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg434.SelectedIndex);
             }
             else comboBox_reg434.SelectedIndex = 1;
@@ -300,7 +298,7 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// Enter goes to reg436 and stores from row 1850.
+        /// Enter goes to reg436 and stores from row 2025.
         /// </summary>
         private void comboBox_reg435_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -308,7 +306,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg436.Focus();
                 comboBox_reg436.SelectAll();
-                int indice_do_atributo = 1850;
+                int indice_do_atributo = 2025;
                 if (comboBox_reg435.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg435.SelectedIndex);
             }
             else comboBox_reg435.SelectedIndex = 1;
@@ -320,7 +318,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg435.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg435.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg437 and stores from row 1855.
+        /// Enter goes to reg437 and stores from row 2030.
         /// </summary>
         private void comboBox_reg436_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -328,7 +326,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg437.Focus();
                 comboBox_reg437.SelectAll();
-                int indice_do_atributo = 1855;
+                int indice_do_atributo = 2030;
                 if (comboBox_reg436.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg436.SelectedIndex);
             }
             else comboBox_reg436.SelectedIndex = 1;
@@ -339,7 +337,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg436.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg436.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg438 and stores from row 1860.
+        /// Enter goes to reg438 and stores from row 2035.
         /// </summary>
         private void comboBox_reg437_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -347,7 +345,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg438.Focus();
                 comboBox_reg438.SelectAll();
-                int indice_do_atributo = 1860;
+                int indice_do_atributo = 2035;
                 if (comboBox_reg437.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg437.SelectedIndex);
             }
             else comboBox_reg437.SelectedIndex = 1;
@@ -359,7 +357,7 @@ namespace Microsoft.Samples.SerialTest
         }
         
         /// <summary>
-        /// Enter goes to reg439 and stores from row 1865.
+        /// Enter goes to reg439 and stores from row 2040.
         /// </summary>
         private void comboBox_reg438_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -367,7 +365,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg439.Focus();
                 comboBox_reg439.SelectAll();
-                int indice_do_atributo = 1865;
+                int indice_do_atributo = 2040;
                 if (comboBox_reg438.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg438.SelectedIndex);
             }
             else comboBox_reg438.SelectedIndex = 1;
@@ -378,7 +376,7 @@ namespace Microsoft.Samples.SerialTest
             if (comboBox_reg438.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg438.SelectedIndex);
         }
         /// <summary>
-        /// Enter goes to reg440 and stores from row 1870.
+        /// Enter goes to reg440 and stores from row 2045.
         /// </summary>
         private void comboBox_reg439_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -386,7 +384,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg440.Focus();
                 comboBox_reg440.SelectAll();
-                int indice_do_atributo = 1870;
+                int indice_do_atributo = 2045;
                 if (comboBox_reg439.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg439.SelectedIndex);
             }
             else comboBox_reg439.SelectedIndex = 1;
@@ -398,7 +396,7 @@ namespace Microsoft.Samples.SerialTest
         }
         /// <summary>
         /// Last box in this chain: Enter sends focus back to comboBox_reg301 and stores from row
-        /// 1875.
+        /// 2050.
         /// </summary>
         private void comboBox_reg440_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -406,13 +404,13 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg301.Focus();
                 comboBox_reg301.SelectAll();
-                int indice_do_atributo = 1875;
+                int indice_do_atributo = 2050;
                 if (comboBox_reg440.SelectedIndex != -1) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] = (byte)(comboBox_reg440.SelectedIndex);
             }
             else comboBox_reg440.SelectedIndex = 1;
         }
         /// <summary>
-        /// Stores from row 2050; the Enter path uses 1875.
+        /// Stores from row 2050; the Enter path uses the same row.
         /// </summary>
         private void comboBox_reg440_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -8,7 +8,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg342.Focus();
                 this.comboBox_reg342.SelectAll();
-                i = 1380;
+                i = 1555;
                 if (this.comboBox_reg341.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg341.SelectedIndex;
             }
             else this.comboBox_reg341.SelectedIndex = 1;
@@ -25,7 +25,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg343.Focus();
                 this.comboBox_reg343.SelectAll();
-                i = 1385;
+                i = 1560;
                 if (this.comboBox_reg342.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg342.SelectedIndex;
             }
             else this.comboBox_reg342.SelectedIndex = 1;
@@ -43,7 +43,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg344.Focus();
                 this.comboBox_reg344.SelectAll();
-                i = 1390;
+                i = 1565;
                 if (this.comboBox_reg343.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg343.SelectedIndex;
             }
             else this.comboBox_reg343.SelectedIndex = 1;
@@ -60,7 +60,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg345.Focus();
                 this.comboBox_reg345.SelectAll();
-                i = 1395;
+                i = 1570;
                 if (this.comboBox_reg344.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg344.SelectedIndex;
             }
             else this.comboBox_reg344.SelectedIndex = 1;
@@ -77,7 +77,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg346.Focus();
                 this.comboBox_reg346.SelectAll();
-                i = 1400;
+                i = 1575;
                 if (this.comboBox_reg345.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg345.SelectedIndex;
             }
             else this.comboBox_reg345.SelectedIndex = 1;
@@ -94,7 +94,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg347.Focus();
                 this.comboBox_reg347.SelectAll();
-                i = 1405;
+                i = 1580;
                 if (this.comboBox_reg346.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg346.SelectedIndex;
             }
             else this.comboBox_reg346.SelectedIndex = 1;
@@ -111,7 +111,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg348.Focus();
                 this.comboBox_reg348.SelectAll();
-                i = 1410;
+                i = 1585;
                 if (this.comboBox_reg347.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg347.SelectedIndex;
             }
             else this.comboBox_reg347.SelectedIndex = 1;
@@ -128,7 +128,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg349.Focus();
                 this.comboBox_reg349.SelectAll();
-                i = 1415;
+                i = 1590;
                 if (this.comboBox_reg348.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg348.SelectedIndex;
             }
             else this.comboBox_reg348.SelectedIndex = 1;
@@ -145,7 +145,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg350.Focus();
                 this.comboBox_reg350.SelectAll();
-                i = 1420;
+                i = 1595;
                 if (this.comboBox_reg349.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg349.SelectedIndex;
             }
             else this.comboBox_reg349.SelectedIndex = 1;
@@ -162,7 +162,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg351.Focus();
                 this.comboBox_reg351.SelectAll();
-                i = 1425;
+                i = 1600;
                 if (this.comboBox_reg350.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg350.SelectedIndex;
             }
             else this.comboBox_reg350.SelectedIndex = 1;
@@ -179,7 +179,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg352.Focus();
                 this.comboBox_reg352.SelectAll();
-                i = 1430;
+                i = 1605;
                 if (this.comboBox_reg351.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg351.SelectedIndex;
             }
             else this.comboBox_reg351.SelectedIndex = 1;
@@ -196,7 +196,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg353.Focus();
                 this.comboBox_reg353.SelectAll();
-                i = 1435;
+                i = 1610;
                 if (this.comboBox_reg352.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg352.SelectedIndex;
             }
             else this.comboBox_reg352.SelectedIndex = 1;
@@ -213,7 +213,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg354.Focus();
                 this.comboBox_reg354.SelectAll();
-                i = 1440;
+                i = 1615;
                 if (this.comboBox_reg353.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg353.SelectedIndex;
             }
             else this.comboBox_reg353.SelectedIndex = 1;
@@ -230,7 +230,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg355.Focus();
                 this.comboBox_reg355.SelectAll();
-                i = 1445;
+                i = 1620;
                 if (this.comboBox_reg354.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg354.SelectedIndex;
             }
             else this.comboBox_reg354.SelectedIndex = 1;
@@ -247,7 +247,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg356.Focus();
                 this.comboBox_reg356.SelectAll();
-                i = 1450;
+                i = 1625;
                 if (this.comboBox_reg355.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg355.SelectedIndex;
             }
             else this.comboBox_reg355.SelectedIndex = 1;
@@ -264,7 +264,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg357.Focus();
                 this.comboBox_reg357.SelectAll();
-                i = 1455;
+                i = 1630;
                 if (this.comboBox_reg356.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg356.SelectedIndex;
             }
             else this.comboBox_reg356.SelectedIndex = 1;
@@ -281,7 +281,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg358.Focus();
                 this.comboBox_reg358.SelectAll();
-                i = 1460;
+                i = 1635;
                 if (this.comboBox_reg357.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg357.SelectedIndex;
             }
             else this.comboBox_reg357.SelectedIndex = 1;
@@ -298,7 +298,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg359.Focus();
                 this.comboBox_reg359.SelectAll();
-                i = 1465;
+                i = 1640;
                 if (this.comboBox_reg358.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg358.SelectedIndex;
             }
             else this.comboBox_reg358.SelectedIndex = 1;
@@ -315,7 +315,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg360.Focus();
                 this.comboBox_reg360.SelectAll();
-                i = 1470;
+                i = 1645;
                 if (this.comboBox_reg359.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg359.SelectedIndex;
             }
             else this.comboBox_reg359.SelectedIndex = 1;
@@ -332,7 +332,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg361.Focus();
                 this.comboBox_reg361.SelectAll();
-                i = 1475;
+                i = 1650;
                 if (this.comboBox_reg360.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg360.SelectedIndex;
             }
             else this.comboBox_reg360.SelectedIndex = 1;
@@ -349,7 +349,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg362.Focus();
                 this.comboBox_reg362.SelectAll();
-                i = 1480;
+                i = 1655;
                 if (this.comboBox_reg361.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg361.SelectedIndex;
             }
             else this.comboBox_reg361.SelectedIndex = 1;
@@ -366,7 +366,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg363.Focus();
                 this.comboBox_reg363.SelectAll();
-                i = 1485;
+                i = 1660;
                 if (this.comboBox_reg362.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg362.SelectedIndex;
             }
             else this.comboBox_reg362.SelectedIndex = 1;
@@ -385,7 +385,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg364.Focus();
                 this.comboBox_reg364.SelectAll();
-                i = 1490;
+                i = 1665;
                 if (this.comboBox_reg363.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg363.SelectedIndex;
             }
             else this.comboBox_reg363.SelectedIndex = 1;
@@ -402,7 +402,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg365.Focus();
                 this.comboBox_reg365.SelectAll();
-                i = 1495;
+                i = 1670;
                 if (this.comboBox_reg364.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg364.SelectedIndex;
             }
             else this.comboBox_reg364.SelectedIndex = 1;
@@ -419,7 +419,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg366.Focus();
                 this.comboBox_reg366.SelectAll();
-                i = 1500;
+                i = 1675;
                 if (this.comboBox_reg365.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg365.SelectedIndex;
             }
             else this.comboBox_reg365.SelectedIndex = 1;
@@ -436,7 +436,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg367.Focus();
                 this.comboBox_reg367.SelectAll();
-                i = 1505;
+                i = 1680;
                 if (this.comboBox_reg366.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg366.SelectedIndex;
             }
             else this.comboBox_reg366.SelectedIndex = 1;
@@ -453,7 +453,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg368.Focus();
                 this.comboBox_reg368.SelectAll();
-                i = 1510;
+                i = 1685;
                 if (this.comboBox_reg367.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg367.SelectedIndex;
             }
             else this.comboBox_reg367.SelectedIndex = 1;
@@ -470,7 +470,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg369.Focus();
                 this.comboBox_reg369.SelectAll();
-                i = 1515;
+                i = 1690;
                 if (this.comboBox_reg368.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg368.SelectedIndex;
             }
             else this.comboBox_reg368.SelectedIndex = 1;
@@ -488,7 +488,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg370.Focus();
                 this.comboBox_reg370.SelectAll();
-                i = 1520;
+                i = 1695;
                 if (this.comboBox_reg369.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg369.SelectedIndex;
             }
             else this.comboBox_reg369.SelectedIndex = 1;
@@ -505,7 +505,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg371.Focus();
                 this.comboBox_reg371.SelectAll();
-                i = 1525;
+                i = 1700;
                 if (this.comboBox_reg370.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg370.SelectedIndex;
             }
             else this.comboBox_reg370.SelectedIndex = 1;
@@ -522,7 +522,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg372.Focus();
                 this.comboBox_reg372.SelectAll();
-                i = 1530;
+                i = 1705;
                 if (this.comboBox_reg371.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg371.SelectedIndex;
             }
             else this.comboBox_reg371.SelectedIndex = 1;
@@ -539,7 +539,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg373.Focus();
                 this.comboBox_reg373.SelectAll();
-                i = 1535;
+                i = 1710;
                 if (this.comboBox_reg372.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg372.SelectedIndex;
             }
             else this.comboBox_reg372.SelectedIndex = 1;
@@ -556,7 +556,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg374.Focus();
                 this.comboBox_reg374.SelectAll();
-                i = 1540;
+                i = 1715;
                 if (this.comboBox_reg373.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg373.SelectedIndex;
             }
             else this.comboBox_reg373.SelectedIndex = 1;
@@ -573,7 +573,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg375.Focus();
                 this.comboBox_reg375.SelectAll();
-                i = 1545;
+                i = 1720;
                 if (this.comboBox_reg374.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg374.SelectedIndex;
             }
             else this.comboBox_reg374.SelectedIndex = 1;
@@ -590,7 +590,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg376.Focus();
                 this.comboBox_reg376.SelectAll();
-                i = 1550;
+                i = 1725;
                 if (this.comboBox_reg375.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg375.SelectedIndex;
             }
             else this.comboBox_reg375.SelectedIndex = 1;
@@ -607,7 +607,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg377.Focus();
                 this.comboBox_reg377.SelectAll();
-                i = 1555;
+                i = 1730;
                 if (this.comboBox_reg376.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg376.SelectedIndex;
             }
             else this.comboBox_reg376.SelectedIndex = 1;
@@ -624,7 +624,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg378.Focus();
                 this.comboBox_reg378.SelectAll();
-                i = 1560;
+                i = 1735;
                 if (this.comboBox_reg377.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg377.SelectedIndex;
             }
             else this.comboBox_reg377.SelectedIndex = 1;
@@ -641,7 +641,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg379.Focus();
                 this.comboBox_reg379.SelectAll();
-                i = 1565;
+                i = 1740;
                 if (this.comboBox_reg378.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg378.SelectedIndex;
             }
             else this.comboBox_reg378.SelectedIndex = 1;
@@ -658,7 +658,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg380.Focus();
                 this.comboBox_reg380.SelectAll();
-                i = 1570;
+                i = 1745;
                 if (this.comboBox_reg379.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg379.SelectedIndex;
             }
             else this.comboBox_reg379.SelectedIndex = 1;
@@ -675,7 +675,7 @@ namespace Microsoft.Samples.SerialTest {
             if (e.KeyChar == (char)Keys.Enter) {
                 this.comboBox_reg381.Focus();
                 this.comboBox_reg381.SelectAll();
-                i = 1575;
+                i = 1750;
                 if (this.comboBox_reg380.SelectedIndex != -1) programacao_reg[(int)registro_atributo[i + 2] + 1] = (byte)comboBox_reg380.SelectedIndex;
             }
             else this.comboBox_reg380.SelectedIndex = 1;

@@ -11,8 +11,8 @@ namespace Microsoft.Samples.SerialTest {
 		/// <summary>
 		/// Handles keys typed into the first list of the chain that runs from reg301 to reg340.
 		/// Each KeyPress handler reads its slot as registro_atributo[base + 2] + 1. Here base is
-		/// 1180, so the handler reads registro_atributo[1182] and writes to the buffer position one
-		/// past that value. Each later list adds 5 to the base, so reg340 uses 1375.
+		/// 1355, so the handler reads registro_atributo[1357] and writes to the buffer position one
+		/// past that value. Each later list adds 5 to the base, so reg340 uses 1550.
 		/// </summary>
 		private void comboBox_reg301_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -32,7 +32,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg301.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1180+2]+1] = (byte)comboBox_reg301.SelectedIndex;}
+				if (!(comboBox_reg301.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1355+2]+1] = (byte)comboBox_reg301.SelectedIndex;}
 			}
 			else { comboBox_reg301.SelectedIndex = 1;}
 		}
@@ -42,8 +42,7 @@ namespace Microsoft.Samples.SerialTest {
 		/// <summary>
 		/// Every SelectedIndexChanged handler uses its own base, starting at 1355 for reg301 and
 		/// adding 5 per list up to 1550 for reg340. For reg301 the slot is registro_atributo[1357]
-		/// + 1. This is a different entry from the one the KeyPress handler reads, so one selection
-		/// can be written to two buffer positions.
+		/// + 1, the same entry the KeyPress handler reads.
 		/// </summary>
 		private void comboBox_reg301_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -56,7 +55,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro main061_reg302 MUDANÇA
 		
 		/// <summary>
-		/// Same chain step for reg302, with base 1185 (slot registro_atributo[1187] + 1). Enter
+		/// Same chain step for reg302, with base 1360 (slot registro_atributo[1362] + 1). Enter
 		/// passes focus to reg303. Any other key forces index 1. That needs at least two items in
 		/// the list; with fewer, setting the index throws ArgumentOutOfRangeException.
 		/// </summary>
@@ -76,7 +75,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg302.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1185+2]+1] = (byte)comboBox_reg302.SelectedIndex;}
+				if (!(comboBox_reg302.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1360+2]+1] = (byte)comboBox_reg302.SelectedIndex;}
 			}
 			else { comboBox_reg302.SelectedIndex = 1;}
 		}
@@ -97,7 +96,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro MODIFICADO main063_reg303 MUDANÇA METODO "comboBox_reg303" 
 		
 		/// <summary>
-		/// reg303 step, base 1190. The cast to byte keeps only the low 8 bits, so an index of 256
+		/// reg303 step, base 1365. The cast to byte keeps only the low 8 bits, so an index of 256
 		/// or more would wrap.
 		/// </summary>
 		private void comboBox_reg303_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -116,7 +115,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg303.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1190+2]+1] = (byte)comboBox_reg303.SelectedIndex;}
+				if (!(comboBox_reg303.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1365+2]+1] = (byte)comboBox_reg303.SelectedIndex;}
 			}
 			else { comboBox_reg303.SelectedIndex = 1;}
 		}
@@ -124,8 +123,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro1064_reg303  MODIFICADO METODO "comboBox_reg303" MUDANÇA		
 		/// <summary>
-		/// Base 1365. reg338's KeyPress handler also reads registro_atributo[1367], so both
-		/// handlers write to the same buffer position.
+		/// Base 1365.
 		/// </summary>
 		private void comboBox_reg303_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
@@ -136,7 +134,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro MODIFICADO 065_reg304 METODO comboBox_reg304 
 		
 		/// <summary>
-		/// reg304 step, base 1195. Enter selects all text in reg305 so the next keystroke replaces
+		/// reg304 step, base 1370. Enter selects all text in reg305 so the next keystroke replaces
 		/// it rather than appending.
 		/// </summary>
 		private void comboBox_reg304_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -155,7 +153,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg304.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1195+2]+1] = (byte)comboBox_reg304.SelectedIndex;}
+				if (!(comboBox_reg304.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1370+2]+1] = (byte)comboBox_reg304.SelectedIndex;}
 			}
 			else { comboBox_reg304.SelectedIndex = 1;}
 		}
@@ -163,7 +161,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro MODIFICADO 066_reg304  METODO "comboBox_reg304" MUDANÇA
 		/// <summary>
-		/// Base 1370, the same entry that reg339's KeyPress handler reads.
+		/// Base 1370.
 		/// </summary>
 		private void comboBox_reg304_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
@@ -174,7 +172,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro 067_reg305 METODO comboBox_reg305 
 		
 		/// <summary>
-		/// reg305 step, base 1200.
+		/// reg305 step, base 1375.
 		/// </summary>
 		private void comboBox_reg305_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -192,7 +190,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg305.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1200+2]+1] = (byte)comboBox_reg305.SelectedIndex;}
+				if (!(comboBox_reg305.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1375+2]+1] = (byte)comboBox_reg305.SelectedIndex;}
 			}
 			else { comboBox_reg305.SelectedIndex = 1;}
 		}
@@ -201,7 +199,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region 068_reg305 METODO comboBox_reg305 
 		/// <summary>
-		/// Base 1375, the same entry that reg340's KeyPress handler reads.
+		/// Base 1375.
 		/// </summary>
 		private void comboBox_reg305_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
@@ -212,7 +210,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro 069_reg306 METODO comboBox_reg306 
 		
 		/// <summary>
-		/// reg306 step, base 1205.
+		/// reg306 step, base 1380.
 		/// </summary>
 		private void comboBox_reg306_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -230,7 +228,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg306.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1205+2]+1] = (byte)comboBox_reg306.SelectedIndex;}
+				if (!(comboBox_reg306.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1380+2]+1] = (byte)comboBox_reg306.SelectedIndex;}
 			}
 			else { comboBox_reg306.SelectedIndex = 1;}
 		}
@@ -249,7 +247,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG307 BIT J METODO comboBox_reg307  
 		
 		/// <summary>
-		/// reg307 step, base 1210.
+		/// reg307 step, base 1385.
 		/// </summary>
 		private void comboBox_reg307_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -267,7 +265,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg307.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1210+2]+1] = (byte)comboBox_reg307.SelectedIndex;}
+				if (!(comboBox_reg307.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1385+2]+1] = (byte)comboBox_reg307.SelectedIndex;}
 			}
 			else { comboBox_reg307.SelectedIndex = 1;}
 		}
@@ -286,7 +284,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG308 BIT I METODO comboBox_reg308 
 		
 		/// <summary>
-		/// reg308 step, base 1215.
+		/// reg308 step, base 1390.
 		/// </summary>
 		private void comboBox_reg308_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -304,7 +302,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg308.SelectedIndex== -1)) { programacao_reg[(int)registro_atributo[1215+2]+1] = (byte)comboBox_reg308.SelectedIndex; }
+				if (!(comboBox_reg308.SelectedIndex== -1)) { programacao_reg[(int)registro_atributo[1390+2]+1] = (byte)comboBox_reg308.SelectedIndex; }
 			}
 			else { comboBox_reg308.SelectedIndex = 1;}
 		}
@@ -323,7 +321,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG309 BIT H METODO comboBox_reg309 
 		
 		/// <summary>
-		/// reg309 step, base 1220.
+		/// reg309 step, base 1395.
 		/// </summary>
 		private void comboBox_reg309_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -341,7 +339,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg309.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1220+2]+1] = (byte)comboBox_reg309.SelectedIndex;}
+				if (!(comboBox_reg309.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1395+2]+1] = (byte)comboBox_reg309.SelectedIndex;}
 			}
 			else { comboBox_reg309.SelectedIndex = 1;}
 		}
@@ -359,7 +357,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro REG310 BIT G METODO comboBox_reg310 
 		/// <summary>
-		/// reg310 step, base 1225.
+		/// reg310 step, base 1400.
 		/// </summary>
 		private void comboBox_reg310_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -377,7 +375,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg310.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1225+2]+1] = (byte)comboBox_reg310.SelectedIndex;}
+				if (!(comboBox_reg310.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1400+2]+1] = (byte)comboBox_reg310.SelectedIndex;}
 			}
 			else { comboBox_reg310.SelectedIndex = 1;}
 		}
@@ -396,7 +394,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro REG311 BIT F METODO comboBox_reg311 
 		/// <summary>
-		/// reg311 step, base 1230.
+		/// reg311 step, base 1405.
 		/// </summary>
 		private void comboBox_reg311_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -414,7 +412,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg311.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1230+2]+1] = (byte)comboBox_reg311.SelectedIndex;}
+				if (!(comboBox_reg311.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1405+2]+1] = (byte)comboBox_reg311.SelectedIndex;}
 			}
 			else { comboBox_reg311.SelectedIndex = 1;}
 		}
@@ -433,7 +431,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG312 BIT E METODO comboBox_reg312 
 		
 		/// <summary>
-		/// reg312 step, base 1235.
+		/// reg312 step, base 1410.
 		/// </summary>
 		private void comboBox_reg312_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -451,7 +449,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg312.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1235+2]+1] = (byte)comboBox_reg312.SelectedIndex;}
+				if (!(comboBox_reg312.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1410+2]+1] = (byte)comboBox_reg312.SelectedIndex;}
 			}
 			else { comboBox_reg312.SelectedIndex = 1;}
 		}
@@ -470,7 +468,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG313 BIT D METODO comboBox_reg313 
 		
 		/// <summary>
-		/// reg313 step, base 1240.
+		/// reg313 step, base 1415.
 		/// </summary>
 		private void comboBox_reg313_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -488,7 +486,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg313.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1240+2]+1] = (byte)comboBox_reg313.SelectedIndex;}
+				if (!(comboBox_reg313.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1415+2]+1] = (byte)comboBox_reg313.SelectedIndex;}
 			}
 			else { comboBox_reg313.SelectedIndex = 1;}
 		}
@@ -507,7 +505,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG314 BIT C METODO comboBox_reg314 
 		
 		/// <summary>
-		/// reg314 step, base 1245.
+		/// reg314 step, base 1420.
 		/// </summary>
 		private void comboBox_reg314_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -525,7 +523,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg314.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1245+2]+1] = (byte)comboBox_reg314.SelectedIndex;}
+				if (!(comboBox_reg314.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1420+2]+1] = (byte)comboBox_reg314.SelectedIndex;}
 			}
 			else { comboBox_reg314.SelectedIndex = 1;}
 		}
@@ -544,7 +542,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG315 BIT B METODO comboBox_reg315 
 		
 		/// <summary>
-		/// reg315 step, base 1250.
+		/// reg315 step, base 1425.
 		/// </summary>
 		private void comboBox_reg315_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -562,7 +560,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg315.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1250+2]+1] = (byte)comboBox_reg315.SelectedIndex;}
+				if (!(comboBox_reg315.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1425+2]+1] = (byte)comboBox_reg315.SelectedIndex;}
 			}
 			else { comboBox_reg315.SelectedIndex = 1;}
 		}
@@ -581,7 +579,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG316 BIT A METODO comboBox_reg316 
 		
 		/// <summary>
-		/// reg316 step, base 1255. Enter moves to reg317; any other key forces index 1, as in the
+		/// reg316 step, base 1430. Enter moves to reg317; any other key forces index 1, as in the
 		/// other lists.
 		/// </summary>
 		private void comboBox_reg316_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -596,7 +594,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg316.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1255+2]+1] = (byte)comboBox_reg316.SelectedIndex;}
+				if (!(comboBox_reg316.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1430+2]+1] = (byte)comboBox_reg316.SelectedIndex;}
 			}
 			else { comboBox_reg316.SelectedIndex = 1;}
 		}
@@ -614,7 +612,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro REG317 BIT Longo METODO comboBox_reg317  
 		/// <summary>
-		/// reg317 step, base 1260.
+		/// reg317 step, base 1435.
 		/// </summary>
 		private void comboBox_reg317_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -632,7 +630,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg317.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1260+2]+1] = (byte)comboBox_reg317.SelectedIndex;
+				if (!(comboBox_reg317.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1435+2]+1] = (byte)comboBox_reg317.SelectedIndex;
 			}
 			else { comboBox_reg317.SelectedIndex = 1;}
 		}
@@ -651,7 +649,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG318 BIT Longo METODO comboBox_reg318  
 		
 		/// <summary>
-		/// reg318 step, base 1265.
+		/// reg318 step, base 1440.
 		/// </summary>
 		private void comboBox_reg318_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -669,7 +667,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg318.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1265+2]+1] = (byte)comboBox_reg318.SelectedIndex;}
+				if (!(comboBox_reg318.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1440+2]+1] = (byte)comboBox_reg318.SelectedIndex;}
 			}
 			else { comboBox_reg318.SelectedIndex = 1;}
 		}
@@ -689,7 +687,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG319 BIT Longo METODO comboBox_reg319 
 		
 		/// <summary>
-		/// reg319 step, base 1270.
+		/// reg319 step, base 1445.
 		/// </summary>
 		private void comboBox_reg319_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -707,7 +705,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg319.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1270+2]+1] = (byte)comboBox_reg319.SelectedIndex;}
+				if (!(comboBox_reg319.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1445+2]+1] = (byte)comboBox_reg319.SelectedIndex;}
 			}
 			else { comboBox_reg319.SelectedIndex = 1;}
 		}
@@ -726,7 +724,7 @@ namespace Microsoft.Samples.SerialTest {
 		#region Registro REG320 BIT Longo METODO comboBox_reg320 
 		
 		/// <summary>
-		/// reg320 step, base 1275.
+		/// reg320 step, base 1450.
 		/// </summary>
 		private void comboBox_reg320_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -744,7 +742,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg320.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1275+2]+1] = (byte)comboBox_reg320.SelectedIndex;}  
+				if (!(comboBox_reg320.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1450+2]+1] = (byte)comboBox_reg320.SelectedIndex;}  
 			}
 			else { comboBox_reg320.SelectedIndex = 1;}
 		}
@@ -763,7 +761,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro Metodo key_press322 metodo comboBox_reg322 
 		/// <summary>
-		/// reg321 step, base 1280. Enter moves focus to reg322.
+		/// reg321 step, base 1455. Enter moves focus to reg322.
 		/// </summary>
 		private void comboBox_reg321_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -781,7 +779,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg321.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1280+2]+1] = (byte)comboBox_reg321.SelectedIndex;}  
+				if (!(comboBox_reg321.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1455+2]+1] = (byte)comboBox_reg321.SelectedIndex;}  
 			}
 			else { comboBox_reg321.SelectedIndex = 1;}
 		}
@@ -799,7 +797,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro comboBox322  MODIFICADO METODO key_press322 METODO comboBox_reg322 
 		/// <summary>
-		/// reg322 step, base 1285.
+		/// reg322 step, base 1460.
 		/// </summary>
 		private void comboBox_reg322_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -817,7 +815,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg322.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1285+2]+1] = (byte)comboBox_reg322.SelectedIndex;}  
+				if (!(comboBox_reg322.SelectedIndex== -1)) {programacao_reg[(int)registro_atributo[1460+2]+1] = (byte)comboBox_reg322.SelectedIndex;}  
 			}
 			else { comboBox_reg322.SelectedIndex = 1;}
 		}
@@ -835,7 +833,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox323 metodo comboBox_reg323
 		/// <summary>
-		/// reg323 step, base 1290.
+		/// reg323 step, base 1465.
 		/// </summary>
 		private void comboBox_reg323_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -853,7 +851,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg323.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1290+2]+1] = (byte)comboBox_reg323.SelectedIndex;  
+				if (!(comboBox_reg323.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1465+2]+1] = (byte)comboBox_reg323.SelectedIndex;  
 			}
 			else {comboBox_reg323.SelectedIndex = 1;}
 		}
@@ -871,7 +869,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox324 metodo comboBox_reg324
 		/// <summary>
-		/// reg324 step, base 1295.
+		/// reg324 step, base 1470.
 		/// </summary>
 		private void comboBox_reg324_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -889,7 +887,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg324.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1295+2]+1] = (byte)comboBox_reg324.SelectedIndex;
+				if (!(comboBox_reg324.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1470+2]+1] = (byte)comboBox_reg324.SelectedIndex;
 			}
 			else { comboBox_reg324.SelectedIndex = 1;}
 		}
@@ -907,7 +905,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox325 metodo comboBox_reg325  
 		/// <summary>
-		/// reg325 step, base 1300.
+		/// reg325 step, base 1475.
 		/// </summary>
 		private void comboBox_reg325_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -925,7 +923,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg325.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1300+2]+1] = (byte)comboBox_reg325.SelectedIndex;
+				if (!(comboBox_reg325.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1475+2]+1] = (byte)comboBox_reg325.SelectedIndex;
 			}
 			else { comboBox_reg325.SelectedIndex = 1;}
 		}
@@ -943,7 +941,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox326 método comboBox_reg326 
 		/// <summary>
-		/// reg326 step, base 1305.
+		/// reg326 step, base 1480.
 		/// </summary>
 		private void comboBox_reg326_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -961,7 +959,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg326.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1305+2]+1] = (byte)comboBox_reg326.SelectedIndex; 
+				if (!(comboBox_reg326.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1480+2]+1] = (byte)comboBox_reg326.SelectedIndex; 
 			}
 			else { comboBox_reg326.SelectedIndex = 1;}
 		}
@@ -979,7 +977,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox327 método  comboBox_reg327  
 		/// <summary>
-		/// reg327 step, base 1310.
+		/// reg327 step, base 1485.
 		/// </summary>
 		private void comboBox_reg327_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -997,7 +995,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg327.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1310+2]+1] = (byte)comboBox_reg327.SelectedIndex; 
+				if (!(comboBox_reg327.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1485+2]+1] = (byte)comboBox_reg327.SelectedIndex; 
 			}
 			else { comboBox_reg327.SelectedIndex = 1;}
 		}
@@ -1015,7 +1013,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox328 métoro comboBox_reg328  
 		/// <summary>
-		/// reg328 step, base 1315.
+		/// reg328 step, base 1490.
 		/// </summary>
 		private void comboBox_reg328_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1033,7 +1031,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg328.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1315+2]+1] = (byte)comboBox_reg328.SelectedIndex;
+				if (!(comboBox_reg328.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1490+2]+1] = (byte)comboBox_reg328.SelectedIndex;
 			}
 			else { comboBox_reg328.SelectedIndex = 1;}
 		}
@@ -1051,7 +1049,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox329 método comboBox_reg329
 		/// <summary>
-		/// reg329 step, base 1320.
+		/// reg329 step, base 1495.
 		/// </summary>
 		private void comboBox_reg329_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1069,7 +1067,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg329.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1320+2]+1] = (byte)comboBox_reg329.SelectedIndex;
+				if (!(comboBox_reg329.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1495+2]+1] = (byte)comboBox_reg329.SelectedIndex;
 			}
 			else { comboBox_reg329.SelectedIndex = 1; }
 		}
@@ -1087,7 +1085,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox330 método comboBox_reg330
 		/// <summary>
-		/// reg330 step, base 1325.
+		/// reg330 step, base 1500.
 		/// </summary>
 		private void comboBox_reg330_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1105,7 +1103,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg330.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1325+2]+1] = (byte)comboBox_reg330.SelectedIndex;
+				if (!(comboBox_reg330.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1500+2]+1] = (byte)comboBox_reg330.SelectedIndex;
 			}
 			else { comboBox_reg330.SelectedIndex = 1;}
 		}
@@ -1123,7 +1121,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox331 método comboBox_reg331  
 		/// <summary>
-		/// reg331 step, base 1330.
+		/// reg331 step, base 1505.
 		/// </summary>
 		private void comboBox_reg331_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1141,7 +1139,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg331.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1330+2]+1] = (byte)comboBox_reg331.SelectedIndex;
+				if (!(comboBox_reg331.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1505+2]+1] = (byte)comboBox_reg331.SelectedIndex;
 			}
 			else { comboBox_reg331.SelectedIndex = 1;}
 		}
@@ -1159,7 +1157,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro comboBox332 método comboBox_reg332
 		/// <summary>
-		/// reg332 step, base 1335.
+		/// reg332 step, base 1510.
 		/// </summary>
 		private void comboBox_reg332_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1177,7 +1175,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg332.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1335+2]+1] = (byte)comboBox_reg332.SelectedIndex;
+				if (!(comboBox_reg332.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1510+2]+1] = (byte)comboBox_reg332.SelectedIndex;
 			}
 			else { comboBox_reg332.SelectedIndex = 1;}
 		}
@@ -1195,7 +1193,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox333 método onComboBox_KeyPress  
 		/// <summary>
-		/// reg333 step, base 1340.
+		/// reg333 step, base 1515.
 		/// </summary>
 		private void comboBox_reg333_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1213,7 +1211,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg333.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1340+2]+1] = (byte)comboBox_reg333.SelectedIndex;
+				if (!(comboBox_reg333.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1515+2]+1] = (byte)comboBox_reg333.SelectedIndex;
 			}
 			else { comboBox_reg333.SelectedIndex = 1;}
 		}
@@ -1231,7 +1229,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox334 método comboBox_reg334 
 		/// <summary>
-		/// reg334 step, base 1345.
+		/// reg334 step, base 1520.
 		/// </summary>
 		private void comboBox_reg334_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1249,7 +1247,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg334.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1345+2]+1] = (byte)comboBox_reg334.SelectedIndex;
+				if (!(comboBox_reg334.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1520+2]+1] = (byte)comboBox_reg334.SelectedIndex;
 			}
 			else { comboBox_reg334.SelectedIndex = 1;}
 		}
@@ -1267,7 +1265,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox335 método comboBox_reg335 
 		/// <summary>
-		/// reg335 step, base 1350.
+		/// reg335 step, base 1525.
 		/// </summary>
 		private void comboBox_reg335_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1285,7 +1283,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg335.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1350+2]+1] = (byte)comboBox_reg335.SelectedIndex;
+				if (!(comboBox_reg335.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1525+2]+1] = (byte)comboBox_reg335.SelectedIndex;
 			}
 			else { comboBox_reg335.SelectedIndex = 1;}
 		}
@@ -1303,8 +1301,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro comboBox336 método comboBox_reg336 
 		/// <summary>
-		/// reg336 step, base 1355. This is the same registro_atributo[1357] entry that reg301's
-		/// SelectedIndexChanged handler reads.
+		/// reg336 step, base 1530.
 		/// </summary>
 		private void comboBox_reg336_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1322,7 +1319,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg336.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1355+2]+1] = (byte)comboBox_reg336.SelectedIndex;
+				if (!(comboBox_reg336.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1530+2]+1] = (byte)comboBox_reg336.SelectedIndex;
 			}
 			else { comboBox_reg336.SelectedIndex = 1;}
 		}
@@ -1340,7 +1337,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox337 método comboBox_reg337  
 		/// <summary>
-		/// reg337 step, base 1360, the same entry as reg302's change handler.
+		/// reg337 step, base 1535.
 		/// </summary>
 		private void comboBox_reg337_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1358,7 +1355,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg337.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1360+2]+1] = (byte)comboBox_reg337.SelectedIndex;
+				if (!(comboBox_reg337.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1535+2]+1] = (byte)comboBox_reg337.SelectedIndex;
 			}
 			else { comboBox_reg337.SelectedIndex = 1;}
 		}
@@ -1376,7 +1373,7 @@ namespace Microsoft.Samples.SerialTest {
 		
 		#region Registro comboBox338 método comboBox_reg338 
 		/// <summary>
-		/// reg338 step, base 1365, the same entry as reg303's change handler.
+		/// reg338 step, base 1540.
 		/// </summary>
 		private void comboBox_reg338_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1394,7 +1391,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg338.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1365+2]+1] = (byte)comboBox_reg338.SelectedIndex;
+				if (!(comboBox_reg338.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1540+2]+1] = (byte)comboBox_reg338.SelectedIndex;
 			}
 			else { comboBox_reg338.SelectedIndex = 1;}
 		}
@@ -1412,7 +1409,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox339 método comboBox_reg339 
 		/// <summary>
-		/// reg339 step, base 1370, the same entry as reg304's change handler.
+		/// reg339 step, base 1545.
 		/// </summary>
 		private void comboBox_reg339_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -1430,7 +1427,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg339.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1370+2]+1] = (byte)comboBox_reg339.SelectedIndex;
+				if (!(comboBox_reg339.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1545+2]+1] = (byte)comboBox_reg339.SelectedIndex;
 			}
 			else { comboBox_reg339.SelectedIndex = 1;}
 		}
@@ -1448,7 +1445,7 @@ namespace Microsoft.Samples.SerialTest {
 
 		#region Registro comboBox340 método comboBox_reg340 
 		/// <summary>
-		/// Last step of this chain, base 1375. Enter hands focus to reg341, outside the reg301 to
+		/// Last step of this chain, base 1550. Enter hands focus to reg341, outside the reg301 to
 		/// reg340 range.
 		/// </summary>
 		private void comboBox_reg340_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -1467,7 +1464,7 @@ namespace Microsoft.Samples.SerialTest {
 							caso contrário, faz-se nada e aguarda outra seleção válida (!=-1) por parte do operador.
 				PS: -1 indica que não houve seleção de valor.
 				*/
-				if (!(comboBox_reg340.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1375+2]+1] = (byte)comboBox_reg340.SelectedIndex;
+				if (!(comboBox_reg340.SelectedIndex== -1)) programacao_reg[(int)registro_atributo[1550+2]+1] = (byte)comboBox_reg340.SelectedIndex;
 			}
 			else { comboBox_reg340.SelectedIndex = 1;}
 		}

@@ -27,9 +27,9 @@ namespace Microsoft.Samples.SerialTest
                 // earlier byte. ToByte also throws above 255, so a list can hold at most 256
                 // options. The byte is the option's position, not its text, so reordering the list
                 // items changes what the device gets. The key-press slot for register N is
-                // registro_atributo[1580 + 5 × (N − 381) + 2] + 1; for 381 that reads entry 1582.
+                // registro_atributo[1755 + 5 × (N − 381) + 2] + 1; for 381 that reads entry 1757.
                 if (comboBox_reg381.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1580 + 2] + 1] = Convert.ToByte(comboBox_reg381.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1755 + 2] + 1] = Convert.ToByte(comboBox_reg381.SelectedIndex);
             }
             else
             {
@@ -45,7 +45,7 @@ namespace Microsoft.Samples.SerialTest
         /// <summary>
         /// This runs on every index change, whether the user makes it or code does, as the
         /// key-press reset above does. Its slot for register N is registro_atributo[1755 + 5 × (N −
-        /// 381) + 2] + 1, so its base sits 175 above the key-press base of 1580.
+        /// 381) + 2] + 1, the same slot as the key press.
         /// </summary>
         private void comboBox_reg381_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -62,9 +62,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg383.Focus();
                 comboBox_reg383.SelectAll();
-                // Register 382: 1580 + 5 × 1 = 1585, so the byte goes through entry 1587.
+                // Register 382: 1755 + 5 × 1 = 1760, entry 1762.
                 if (comboBox_reg382.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1585 + 2] + 1] = Convert.ToByte(comboBox_reg382.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1760 + 2] + 1] = Convert.ToByte(comboBox_reg382.SelectedIndex);
             }
             else
             {
@@ -88,9 +88,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg384.Focus();
                 comboBox_reg384.SelectAll();
-                // Register 383: 1580 + 5 × 2 = 1590, entry 1592.
+                // Register 383: 1755 + 5 × 2 = 1765, entry 1767.
                 if (comboBox_reg383.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1590 + 2] + 1] = Convert.ToByte(comboBox_reg383.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1765 + 2] + 1] = Convert.ToByte(comboBox_reg383.SelectedIndex);
             }
             else
             {
@@ -114,9 +114,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg385.Focus();
                 comboBox_reg385.SelectAll();
-                // Register 384: 1580 + 5 × 3 = 1595, entry 1597.
+                // Register 384: 1755 + 5 × 3 = 1770, entry 1772.
                 if (comboBox_reg384.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1595 + 2] + 1] = Convert.ToByte(comboBox_reg384.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1770 + 2] + 1] = Convert.ToByte(comboBox_reg384.SelectedIndex);
             }
             else
             {
@@ -140,9 +140,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg386.Focus();
                 comboBox_reg386.SelectAll();
-                // Register 385: 1580 + 5 × 4 = 1600, entry 1602.
+                // Register 385: 1755 + 5 × 4 = 1775, entry 1777.
                 if (comboBox_reg385.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1600 + 2] + 1] = Convert.ToByte(comboBox_reg385.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1775 + 2] + 1] = Convert.ToByte(comboBox_reg385.SelectedIndex);
             }
             else
             {
@@ -166,9 +166,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg387.Focus();
                 comboBox_reg387.SelectAll();
-                // Register 386: 1580 + 5 × 5 = 1605, entry 1607.
+                // Register 386: 1755 + 5 × 5 = 1780, entry 1782.
                 if (comboBox_reg386.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1605 + 2] + 1] = Convert.ToByte(comboBox_reg386.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1780 + 2] + 1] = Convert.ToByte(comboBox_reg386.SelectedIndex);
             }
             else
             {
@@ -192,9 +192,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg388.Focus();
                 comboBox_reg388.SelectAll();
-                // Register 387: 1580 + 5 × 6 = 1610, entry 1612.
+                // Register 387: 1755 + 5 × 6 = 1785, entry 1787.
                 if (comboBox_reg387.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1610 + 2] + 1] = Convert.ToByte(comboBox_reg387.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1785 + 2] + 1] = Convert.ToByte(comboBox_reg387.SelectedIndex);
             }
             else
             {
@@ -218,9 +218,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg389.Focus();
                 comboBox_reg389.SelectAll();
-                // Register 388: 1580 + 5 × 7 = 1615, entry 1617.
+                // Register 388: 1755 + 5 × 7 = 1790, entry 1792.
                 if (comboBox_reg388.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1615 + 2] + 1] = Convert.ToByte(comboBox_reg388.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1790 + 2] + 1] = Convert.ToByte(comboBox_reg388.SelectedIndex);
             }
             else
             {
@@ -244,9 +244,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg390.Focus();
                 comboBox_reg390.SelectAll();
-                // Register 389: 1580 + 5 × 8 = 1620, entry 1622.
+                // Register 389: 1755 + 5 × 8 = 1795, entry 1797.
                 if (comboBox_reg389.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1620 + 2] + 1] = Convert.ToByte(comboBox_reg389.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1795 + 2] + 1] = Convert.ToByte(comboBox_reg389.SelectedIndex);
             }
             else
             {
@@ -270,9 +270,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg391.Focus();
                 comboBox_reg391.SelectAll();
-                // Register 390: 1580 + 5 × 9 = 1625, entry 1627.
+                // Register 390: 1755 + 5 × 9 = 1800, entry 1802.
                 if (comboBox_reg390.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1625 + 2] + 1] = Convert.ToByte(comboBox_reg390.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1800 + 2] + 1] = Convert.ToByte(comboBox_reg390.SelectedIndex);
             }
             else
             {
@@ -296,9 +296,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg392.Focus();
                 comboBox_reg392.SelectAll();
-                // Register 391: 1580 + 5 × 10 = 1630, entry 1632.
+                // Register 391: 1755 + 5 × 10 = 1805, entry 1807.
                 if (comboBox_reg391.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1630 + 2] + 1] = Convert.ToByte(comboBox_reg391.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1805 + 2] + 1] = Convert.ToByte(comboBox_reg391.SelectedIndex);
             }
             else
             {
@@ -322,9 +322,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg393.Focus();
                 comboBox_reg393.SelectAll();
-                // Register 392: 1580 + 5 × 11 = 1635, entry 1637.
+                // Register 392: 1755 + 5 × 11 = 1810, entry 1812.
                 if (comboBox_reg392.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1635 + 2] + 1] = Convert.ToByte(comboBox_reg392.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1810 + 2] + 1] = Convert.ToByte(comboBox_reg392.SelectedIndex);
             }
             else
             {
@@ -348,9 +348,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg394.Focus();
                 comboBox_reg394.SelectAll();
-                // Register 393: 1580 + 5 × 12 = 1640, entry 1642.
+                // Register 393: 1755 + 5 × 12 = 1815, entry 1817.
                 if (comboBox_reg393.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1640 + 2] + 1] = Convert.ToByte(comboBox_reg393.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1815 + 2] + 1] = Convert.ToByte(comboBox_reg393.SelectedIndex);
             }
             else
             {
@@ -374,9 +374,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg395.Focus();
                 comboBox_reg395.SelectAll();
-                // Register 394: 1580 + 5 × 13 = 1645, entry 1647.
+                // Register 394: 1755 + 5 × 13 = 1820, entry 1822.
                 if (comboBox_reg394.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1645 + 2] + 1] = Convert.ToByte(comboBox_reg394.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1820 + 2] + 1] = Convert.ToByte(comboBox_reg394.SelectedIndex);
             }
             else
             {
@@ -400,9 +400,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg396.Focus();
                 comboBox_reg396.SelectAll();
-                // Register 395: 1580 + 5 × 14 = 1650, entry 1652.
+                // Register 395: 1755 + 5 × 14 = 1825, entry 1827.
                 if (comboBox_reg395.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1650 + 2] + 1] = Convert.ToByte(comboBox_reg395.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1825 + 2] + 1] = Convert.ToByte(comboBox_reg395.SelectedIndex);
             }
             else
             {
@@ -426,9 +426,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg397.Focus();
                 comboBox_reg397.SelectAll();
-                // Register 396: 1580 + 5 × 15 = 1655, entry 1657.
+                // Register 396: 1755 + 5 × 15 = 1830, entry 1832.
                 if (comboBox_reg396.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1655 + 2] + 1] = Convert.ToByte(comboBox_reg396.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1830 + 2] + 1] = Convert.ToByte(comboBox_reg396.SelectedIndex);
             }
             else
             {
@@ -452,9 +452,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg398.Focus();
                 comboBox_reg398.SelectAll();
-                // Register 397: 1580 + 5 × 16 = 1660, entry 1662.
+                // Register 397: 1755 + 5 × 16 = 1835, entry 1837.
                 if (comboBox_reg397.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1660 + 2] + 1] = Convert.ToByte(comboBox_reg397.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1835 + 2] + 1] = Convert.ToByte(comboBox_reg397.SelectedIndex);
             }
             else
             {
@@ -478,9 +478,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg399.Focus();
                 comboBox_reg399.SelectAll();
-                // Register 398: 1580 + 5 × 17 = 1665, entry 1667.
+                // Register 398: 1755 + 5 × 17 = 1840, entry 1842.
                 if (comboBox_reg398.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1665 + 2] + 1] = Convert.ToByte(comboBox_reg398.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1840 + 2] + 1] = Convert.ToByte(comboBox_reg398.SelectedIndex);
             }
             else
             {
@@ -504,9 +504,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg400.Focus();
                 comboBox_reg400.SelectAll();
-                // Register 399: 1580 + 5 × 18 = 1670, entry 1672.
+                // Register 399: 1755 + 5 × 18 = 1845, entry 1847.
                 if (comboBox_reg399.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1670 + 2] + 1] = Convert.ToByte(comboBox_reg399.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1845 + 2] + 1] = Convert.ToByte(comboBox_reg399.SelectedIndex);
             }
             else
             {
@@ -530,9 +530,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg401.Focus();
                 comboBox_reg401.SelectAll();
-                // Register 400: 1580 + 5 × 19 = 1675, entry 1677.
+                // Register 400: 1755 + 5 × 19 = 1850, entry 1852.
                 if (comboBox_reg400.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1675 + 2] + 1] = Convert.ToByte(comboBox_reg400.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1850 + 2] + 1] = Convert.ToByte(comboBox_reg400.SelectedIndex);
             }
             else
             {
@@ -556,9 +556,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg402.Focus();
                 comboBox_reg402.SelectAll();
-                // Register 401: 1580 + 5 × 20 = 1680, entry 1682.
+                // Register 401: 1755 + 5 × 20 = 1855, entry 1857.
                 if (comboBox_reg401.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1680 + 2] + 1] = Convert.ToByte(comboBox_reg401.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1855 + 2] + 1] = Convert.ToByte(comboBox_reg401.SelectedIndex);
             }
             else
             {
@@ -582,9 +582,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg403.Focus();
                 comboBox_reg403.SelectAll();
-                // Register 402: 1580 + 5 × 21 = 1685, entry 1687.
+                // Register 402: 1755 + 5 × 21 = 1860, entry 1862.
                 if (comboBox_reg402.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1685 + 2] + 1] = Convert.ToByte(comboBox_reg402.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1860 + 2] + 1] = Convert.ToByte(comboBox_reg402.SelectedIndex);
             }
             else
             {
@@ -608,9 +608,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg404.Focus();
                 comboBox_reg404.SelectAll();
-                // Register 403: 1580 + 5 × 22 = 1690, entry 1692.
+                // Register 403: 1755 + 5 × 22 = 1865, entry 1867.
                 if (comboBox_reg403.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1690 + 2] + 1] = Convert.ToByte(comboBox_reg403.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1865 + 2] + 1] = Convert.ToByte(comboBox_reg403.SelectedIndex);
             }
             else
             {
@@ -634,9 +634,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg405.Focus();
                 comboBox_reg405.SelectAll();
-                // Register 404: 1580 + 5 × 23 = 1695, entry 1697.
+                // Register 404: 1755 + 5 × 23 = 1870, entry 1872.
                 if (comboBox_reg404.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1695 + 2] + 1] = Convert.ToByte(comboBox_reg404.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1870 + 2] + 1] = Convert.ToByte(comboBox_reg404.SelectedIndex);
             }
             else
             {
@@ -660,9 +660,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg406.Focus();
                 comboBox_reg406.SelectAll();
-                // Register 405: 1580 + 5 × 24 = 1700, entry 1702.
+                // Register 405: 1755 + 5 × 24 = 1875, entry 1877.
                 if (comboBox_reg405.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1700 + 2] + 1] = Convert.ToByte(comboBox_reg405.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1875 + 2] + 1] = Convert.ToByte(comboBox_reg405.SelectedIndex);
             }
             else
             {
@@ -686,9 +686,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg407.Focus();
                 comboBox_reg407.SelectAll();
-                // Register 406: 1580 + 5 × 25 = 1705, entry 1707.
+                // Register 406: 1755 + 5 × 25 = 1880, entry 1882.
                 if (comboBox_reg406.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1705 + 2] + 1] = Convert.ToByte(comboBox_reg406.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1880 + 2] + 1] = Convert.ToByte(comboBox_reg406.SelectedIndex);
             }
             else
             {
@@ -712,9 +712,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg408.Focus();
                 comboBox_reg408.SelectAll();
-                // Register 407: 1580 + 5 × 26 = 1710, entry 1712.
+                // Register 407: 1755 + 5 × 26 = 1885, entry 1887.
                 if (comboBox_reg407.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1710 + 2] + 1] = Convert.ToByte(comboBox_reg407.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1885 + 2] + 1] = Convert.ToByte(comboBox_reg407.SelectedIndex);
             }
             else
             {
@@ -738,9 +738,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg409.Focus();
                 comboBox_reg409.SelectAll();
-                // Register 408: 1580 + 5 × 27 = 1715, entry 1717.
+                // Register 408: 1755 + 5 × 27 = 1890, entry 1892.
                 if (comboBox_reg408.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1715 + 2] + 1] = Convert.ToByte(comboBox_reg408.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1890 + 2] + 1] = Convert.ToByte(comboBox_reg408.SelectedIndex);
             }
             else
             {
@@ -764,9 +764,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg410.Focus();
                 comboBox_reg410.SelectAll();
-                // Register 409: 1580 + 5 × 28 = 1720, entry 1722.
+                // Register 409: 1755 + 5 × 28 = 1895, entry 1897.
                 if (comboBox_reg409.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1720 + 2] + 1] = Convert.ToByte(comboBox_reg409.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1895 + 2] + 1] = Convert.ToByte(comboBox_reg409.SelectedIndex);
             }
             else
             {
@@ -790,9 +790,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg411.Focus();
                 comboBox_reg411.SelectAll();
-                // Register 410: 1580 + 5 × 29 = 1725, entry 1727.
+                // Register 410: 1755 + 5 × 29 = 1900, entry 1902.
                 if (comboBox_reg410.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1725 + 2] + 1] = Convert.ToByte(comboBox_reg410.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1900 + 2] + 1] = Convert.ToByte(comboBox_reg410.SelectedIndex);
             }
             else
             {
@@ -816,9 +816,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg412.Focus();
                 comboBox_reg412.SelectAll();
-                // Register 411: 1580 + 5 × 30 = 1730, entry 1732.
+                // Register 411: 1755 + 5 × 30 = 1905, entry 1907.
                 if (comboBox_reg411.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1730 + 2] + 1] = Convert.ToByte(comboBox_reg411.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1905 + 2] + 1] = Convert.ToByte(comboBox_reg411.SelectedIndex);
             }
             else
             {
@@ -842,9 +842,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg413.Focus();
                 comboBox_reg413.SelectAll();
-                // Register 412: 1580 + 5 × 31 = 1735, entry 1737.
+                // Register 412: 1755 + 5 × 31 = 1910, entry 1912.
                 if (comboBox_reg412.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1735 + 2] + 1] = Convert.ToByte(comboBox_reg412.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1910 + 2] + 1] = Convert.ToByte(comboBox_reg412.SelectedIndex);
             }
             else
             {
@@ -868,9 +868,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg414.Focus();
                 comboBox_reg414.SelectAll();
-                // Register 413: 1580 + 5 × 32 = 1740, entry 1742.
+                // Register 413: 1755 + 5 × 32 = 1915, entry 1917.
                 if (comboBox_reg413.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1740 + 2] + 1] = Convert.ToByte(comboBox_reg413.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1915 + 2] + 1] = Convert.ToByte(comboBox_reg413.SelectedIndex);
             }
             else
             {
@@ -894,9 +894,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg415.Focus();
                 comboBox_reg415.SelectAll();
-                // Register 414: 1580 + 5 × 33 = 1745, entry 1747.
+                // Register 414: 1755 + 5 × 33 = 1920, entry 1922.
                 if (comboBox_reg414.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1745 + 2] + 1] = Convert.ToByte(comboBox_reg414.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1920 + 2] + 1] = Convert.ToByte(comboBox_reg414.SelectedIndex);
             }
             else
             {
@@ -920,9 +920,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg416.Focus();
                 comboBox_reg416.SelectAll();
-                // Register 415: 1580 + 5 × 34 = 1750, entry 1752.
+                // Register 415: 1755 + 5 × 34 = 1925, entry 1927.
                 if (comboBox_reg415.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1750 + 2] + 1] = Convert.ToByte(comboBox_reg415.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1925 + 2] + 1] = Convert.ToByte(comboBox_reg415.SelectedIndex);
             }
             else
             {
@@ -946,9 +946,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg417.Focus();
                 comboBox_reg417.SelectAll();
-                // Register 416: 1580 + 5 × 35 = 1755, entry 1757.
+                // Register 416: 1755 + 5 × 35 = 1930, entry 1932.
                 if (comboBox_reg416.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1755 + 2] + 1] = Convert.ToByte(comboBox_reg416.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1930 + 2] + 1] = Convert.ToByte(comboBox_reg416.SelectedIndex);
             }
             else
             {
@@ -972,9 +972,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg418.Focus();
                 comboBox_reg418.SelectAll();
-                // Register 417: 1580 + 5 × 36 = 1760, entry 1762.
+                // Register 417: 1755 + 5 × 36 = 1935, entry 1937.
                 if (comboBox_reg417.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1760 + 2] + 1] = Convert.ToByte(comboBox_reg417.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1935 + 2] + 1] = Convert.ToByte(comboBox_reg417.SelectedIndex);
             }
             else
             {
@@ -998,9 +998,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg419.Focus();
                 comboBox_reg419.SelectAll();
-                // Register 418: 1580 + 5 × 37 = 1765, entry 1767.
+                // Register 418: 1755 + 5 × 37 = 1940, entry 1942.
                 if (comboBox_reg418.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1765 + 2] + 1] = Convert.ToByte(comboBox_reg418.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1940 + 2] + 1] = Convert.ToByte(comboBox_reg418.SelectedIndex);
             }
             else
             {
@@ -1024,9 +1024,9 @@ namespace Microsoft.Samples.SerialTest
             {
                 comboBox_reg420.Focus();
                 comboBox_reg420.SelectAll();
-                // Register 419: 1580 + 5 × 38 = 1770, entry 1772.
+                // Register 419: 1755 + 5 × 38 = 1945, entry 1947.
                 if (comboBox_reg419.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1770 + 2] + 1] = Convert.ToByte(comboBox_reg419.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1945 + 2] + 1] = Convert.ToByte(comboBox_reg419.SelectedIndex);
             }
             else
             {
@@ -1052,9 +1052,9 @@ namespace Microsoft.Samples.SerialTest
                 // form.
                 comboBox_reg421.Focus();
                 comboBox_reg421.SelectAll();
-                // Register 420: 1580 + 5 × 39 = 1775, entry 1777.
+                // Register 420: 1755 + 5 × 39 = 1950, entry 1952.
                 if (comboBox_reg420.SelectedIndex != -1)
-                    programacao_reg[(int)registro_atributo[1775 + 2] + 1] = Convert.ToByte(comboBox_reg420.SelectedIndex);
+                    programacao_reg[(int)registro_atributo[1950 + 2] + 1] = Convert.ToByte(comboBox_reg420.SelectedIndex);
             }
             else
             {
