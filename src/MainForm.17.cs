@@ -513,14 +513,14 @@ namespace Microsoft.Samples.SerialTest
             if ((temp_float - temp_double > 0.001) || (temp_double - temp_float > 0.001))
             {
 
-                // A negative entry is stored as 65535 minus its magnitude times 64. For -1:
-                // 65535-64 = 65471, which is bytes 255 and 191. The readback below subtracts
-                // 65535, so it shows -1 again.
+                // A negative entry is stored as 65536 minus its magnitude times 64. For -1:
+                // 65536-64 = 65472, which is bytes 255 and 192. The readback below subtracts
+                // 65536, so it shows -1 again.
                 if (temp_double < 0)
                 {
                     temp_double *= -1;
                     temp_double *= 64;
-                    temp_double = 65535 - temp_double;
+                    temp_double = 65536 - temp_double;
                     programacao_reg[ptr_buffer] = (byte)((byte)(temp_double / 256));
                     programacao_reg[ptr_buffer + 1] = (byte)((float)temp_double % 256);
                 }
@@ -532,7 +532,7 @@ namespace Microsoft.Samples.SerialTest
                     programacao_reg[ptr_buffer + 1] = (byte)((temp_double % 1) * 256);
                 }
                 temp_float =  (float)(programacao_reg[ptr_buffer] * 256) + (float)programacao_reg[ptr_buffer + 1];
-                if (temp_float > 32768) temp_float -= 65535;
+                if (temp_float > 32768) temp_float -= 65536;
                 temp_float /= 64;
                 convert_data_to_string1(temp_float);
             }

@@ -47,10 +47,10 @@ namespace Microsoft.Samples.SerialTest
                 case 20:
                     temp_float *= (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * 256 + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1];
                     // Raw values above 32768 are shown as negative, while 32768 itself stays
-                    // positive. For example, 0xFFC0 = 65472 becomes 65472 - 65535 = -63, and -63 /
-                    // 64 is about -0.98. The multiplier has already been applied, so the test is
+                    // positive. For example, 0xFFC0 = 65472 becomes 65472 - 65536 = -64, and -64 /
+                    // 64 is -1.0. The multiplier has already been applied, so the test is
                     // against the scaled value.
-                    if (temp_float > 32768) temp_float -= 65535;
+                    if (temp_float > 32768) temp_float -= 65536;
                     temp_float = temp_float / 64;
                     convert_data_to_string1(temp_float);
                     break;
@@ -283,7 +283,7 @@ namespace Microsoft.Samples.SerialTest
                     temp_float *= (float)medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256 + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1];
                     // Raw values above 32768 are shown as negative, scaled by 1/64 as in the
                     // settings format 20.
-                    if (temp_float > 32768) temp_float -= 65535;
+                    if (temp_float > 32768) temp_float -= 65536;
                     temp_float = temp_float / 64;
                     convert_data_to_string1(temp_float);
                     break;
@@ -363,8 +363,8 @@ namespace Microsoft.Samples.SerialTest
                 case 21:
                     temp_float *= (float)medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256 + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1];
                     // Signed as in format 20, but with 8 fraction bits. For example, 0xFF00 =
-                    // 65280 becomes -255, and -255 / 256 is about -1.0.
-                    if (temp_float > 32768) temp_float -= 65535;
+                    // 65280 becomes -256, and -256 / 256 is -1.0.
+                    if (temp_float > 32768) temp_float -= 65536;
                     temp_float = temp_float / 256;
                     convert_data_to_string2(temp_float);
                     break;
@@ -376,7 +376,7 @@ namespace Microsoft.Samples.SerialTest
                 case 18:
                     // Four bytes, most significant first, combined with the weights written here.
                     // Totals above 2^28 are shown as negative.
-                    temp_float = medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 16777215f + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] * 65536f + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 2] * 256f + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 3];
+                    temp_float = medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 16777216f + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] * 65536f + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 2] * 256f + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 3];
                     // ###106011.22-22
                     if (temp_float > 268435456f)
                         temp_float -= 4294967296f;
