@@ -240,6 +240,10 @@ namespace Microsoft.Samples.SerialTest
                 {
                     ler_prog_click_senhas();
                 }
+                else if (coil_48_pre_leitura_tipo_versao || coil_55_pre_leitura_tipo_versao)
+                {
+                    coil_pendente();
+                }
                 else
                 {
                     if(!senha_errada)
