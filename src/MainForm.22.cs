@@ -191,6 +191,10 @@ namespace Microsoft.Samples.SerialTest
                     relogio_pre_leitura_tipo_versao = false;
                     gravar_relogio();
                 }
+                else if (coil_48_pre_leitura_tipo_versao || coil_55_pre_leitura_tipo_versao)
+                {
+                    coil_pendente();
+                }
                 else if(reg205_pre_leitura_tipo_versao)
                 {
                     checkBox_reg205_click();
@@ -239,10 +243,6 @@ namespace Microsoft.Samples.SerialTest
                 else if (write_senha_digitada_logica)
                 {
                     ler_prog_click_senhas();
-                }
-                else if (coil_48_pre_leitura_tipo_versao || coil_55_pre_leitura_tipo_versao)
-                {
-                    coil_pendente();
                 }
                 else
                 {
