@@ -205,8 +205,8 @@ namespace Microsoft.Samples.SerialTest
 
         private void checkBox_ciclico_CheckedChanged(object sender, EventArgs e)
         {
-            // Unchecking clears the pre-read flag, so the loop ends at the next coil reply. Writing
-            // stays off while cyclic reading is on, as check_senha does.
+            // The loop ends at the next coil reply once unchecked; the pre-read flag goes with it.
+            // Writing stays off while cyclic reading is on, as check_senha does.
             if (!checkBox_ciclico.Checked) medidas_pre_leitura_config = false;
             if (!senha_errada) carregar_config_icone.Enabled = !checkBox_ciclico.Checked;
         }
