@@ -100,10 +100,16 @@ namespace Microsoft.Samples.SerialTest
         }
 
         // Start state: every setting field locked until a read or file unlocks it; the read and
-        // file buttons stay as they are.
+        // file buttons stay as they are. It runs right after programacao_view, so the fourteen
+        // boxes DisableButton_leitura empties keep the values just shown.
         private void DisableButton_inicial()
         {
+            MaskedTextBox[] caixas = { maskedTextBox_reg013_Hi, maskedTextBox_reg013_Low, maskedTextBox_reg014_Hi, maskedTextBox_reg014_Low,
+                maskedTextBox_reg017_Hi, maskedTextBox_reg017_Low, maskedTextBox_reg018_Hi, maskedTextBox_reg018_Low, maskedTextBox_reg041_Hi,
+                maskedTextBox_reg041_Low, maskedTextBox_reg042_Hi, maskedTextBox_reg042_Low, maskedTextBox_reg045, maskedTextBox_reg046 };
+            string[] textos = Array.ConvertAll(caixas, c => c.Text);
             DisableButton_leitura();
+            for (int i = 0; i < caixas.Length; i++) caixas[i].Text = textos[i];
         }
 
         // Nothing in the code gives this timer a job; blinking runs in timer1_Tick.

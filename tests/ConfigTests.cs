@@ -205,10 +205,7 @@ public class ConfigTests
                 Arquivo(app, "button_ler_arquivo_icone", @"c:\Calvano\URS1460_X\padrao_fabrica_1460_X.rcf");
                 Assert.NotEqual(salva, Tela(app));
                 Arquivo(app, "button_ler_arquivo_icone", "salvo.rcf");
-                // Opening a file leaves the 14 split and reg045/046 boxes empty (DisableButton_inicial
-                // empties them after programacao_view); every other setting must come back.
-                var lida = Tela(app);
-                Assert.Equal(salva.Where((t, i) => !lida[i].EndsWith("=")), lida.Where(t => !t.EndsWith("=")));
+                Assert.Equal(salva, Tela(app));
             }
         });
     }
