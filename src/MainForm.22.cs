@@ -153,7 +153,7 @@ namespace Microsoft.Samples.SerialTest
                         button_gravar_arquivo_perfil.Enabled = false;
 
                         modbus.address = 0;
-                        write_prog1_click();
+                        write_prog_protecao_click_1();
                         Cursor.Current = Cursors.Arrow;
                     }
                     // Type 0x0123 with version 1.04 or newer, or types 0x010C/0x010D above 4.03,
@@ -190,6 +190,10 @@ namespace Microsoft.Samples.SerialTest
                 {
                     relogio_pre_leitura_tipo_versao = false;
                     gravar_relogio();
+                }
+                else if (coil_48_pre_leitura_tipo_versao || coil_55_pre_leitura_tipo_versao)
+                {
+                    coil_pendente();
                 }
                 else if(reg205_pre_leitura_tipo_versao)
                 {
@@ -359,10 +363,10 @@ namespace Microsoft.Samples.SerialTest
                 textBox_Versao_CONFIG.Text = textBox_reg137.Text; 
                 versao_float_IHM = versao_float;
             }
-            else
+            else if (!LendoIhm)
             {
-                // An unknown type closes the link before update_tipo_versao decides what to do
-                // with it.
+                // An unknown type closes the link. In a panel session update_tipo_versao decides,
+                // as an empty file (0xFFFF) still has register 299 to reset.
                 desconectar();
             }
 
