@@ -144,6 +144,9 @@ namespace Microsoft.Samples.SerialTest
             //
             if (!(File.Exists(@"c:\Calvano\URS1460_X\URS1460_X.ini")))
             {
+                // Until button_aceito_1468_Click the icons start no job.
+                ler_config_icone.Enabled = false;
+                button_ler_arquivo_icone.Enabled = false;
             }
             else
             {

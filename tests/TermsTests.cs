@@ -31,6 +31,8 @@ public class TermsTests
                 var abas = app.Get<TabControl>("tabControl_URS1460_8");
                 abas.SelectedTab = app.Get<TabPage>("tabPage_protecao");
                 Assert.Same(app.Get<TabPage>("tabPage_termo"), abas.SelectedTab);
+                foreach (var b in new[] { "ler_config_icone", "button_ler_arquivo_icone", "carregar_config_icone", "button_gravar_arquivo_icone" })
+                    Assert.False(app.Get<Control>(b).Enabled, b);
 
                 app.Click("button_aceito");
                 Assert.True(File.Exists(Ini));
