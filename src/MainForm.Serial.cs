@@ -59,6 +59,10 @@ namespace Microsoft.Samples.SerialTest
             button_ler_perfil.Enabled = true;
             button_ler_arquivo_perfil.Enabled = true;
             button_ler_memoria_de_massa_IHM.Enabled = true;
+            // A coil command whose session ends before coil_pendente sends it is dropped.
+            coil_16_pre_leitura_tipo_versao = coil_17_pre_leitura_tipo_versao = coil_18_pre_leitura_tipo_versao = coil_19_pre_leitura_tipo_versao = false;
+            coil_21_pre_leitura_tipo_versao = coil_11_pre_leitura_tipo_versao = coil_30_pre_leitura_tipo_versao = coil_31_pre_leitura_tipo_versao = false;
+            coil_48_pre_leitura_tipo_versao = coil_55_pre_leitura_tipo_versao = false;
         }
 
         /// <summary>

@@ -135,6 +135,24 @@ public class MeasureTests : IDisposable
     }
 
     [Fact]
+    public void Refused_coil_command_is_dropped_and_not_written_by_the_next_read()
+    {
+        using (var painel = StandIn.Start(294))
+        using (var relay = Rele())
+        using (var app = App.Start(painel.Port))
+        {
+            app.Get<CheckBox>("checkBox_coil16").Checked = true;
+            Assert.True(app.PumpUntil(() => app.Get<TextBox>("textBox11").Text.Contains("URS1460_8/URS1460_XXC") && !Timer(app).Enabled, 30));
+            var com = app.Get<ComboBox>("comboBox_seleciona_com");
+            com.Items.Add(relay.Port);
+            com.SelectedItem = relay.Port;
+            app.Click("button_ler_medidas_sinalizacoes");
+            Assert.True(app.PumpUntil(() => app.Get<TextBox>("textBox_reg157").Text == "60" && !Timer(app).Enabled, 30));
+            Assert.False(relay.Coil(16));
+        }
+    }
+
+    [Fact]
     public void Reset_remoto_writes_coil_48_after_the_type_read_and_reads_the_measurements()
     {
         using (var relay = Rele())
