@@ -654,7 +654,7 @@ namespace Microsoft.Samples.SerialTest
             // groupBox39
             // 
             this.groupBox39.Controls.Add(this.button_ler_memoria_de_massa_IHM);
-            this.groupBox39.Location = new System.Drawing.Point(850, 240);
+            this.groupBox39.Location = new System.Drawing.Point(850, 122);
             this.groupBox39.Name = "groupBox39";
             this.groupBox39.Size = new System.Drawing.Size(132, 125);
             this.groupBox39.TabIndex = 1358;
@@ -676,7 +676,7 @@ namespace Microsoft.Samples.SerialTest
             this.groupBox38.Controls.Add(this.maskedTextBox_reg292);
             this.groupBox38.Controls.Add(this.maskedTextBox_reg291);
             this.groupBox38.Controls.Add(this.maskedTextBox_reg290);
-            this.groupBox38.Location = new System.Drawing.Point(530, 240);
+            this.groupBox38.Location = new System.Drawing.Point(530, 122);
             this.groupBox38.Name = "groupBox38";
             this.groupBox38.Size = new System.Drawing.Size(314, 257);
             this.groupBox38.TabIndex = 1357;
@@ -770,7 +770,7 @@ namespace Microsoft.Samples.SerialTest
             this.groupBox27.Controls.Add(this.maskedTextBox_reg283);
             this.groupBox27.Controls.Add(this.maskedTextBox_reg282);
             this.groupBox27.Controls.Add(this.maskedTextBox_reg281);
-            this.groupBox27.Location = new System.Drawing.Point(28, 240);
+            this.groupBox27.Location = new System.Drawing.Point(28, 122);
             this.groupBox27.Name = "groupBox27";
             this.groupBox27.Size = new System.Drawing.Size(341, 257);
             this.groupBox27.TabIndex = 508;
@@ -969,7 +969,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.groupBox25.Controls.Add(this.label196);
             this.groupBox25.Controls.Add(this.button_ler_IHM);
-            this.groupBox25.Location = new System.Drawing.Point(384, 240);
+            this.groupBox25.Location = new System.Drawing.Point(384, 122);
             this.groupBox25.Name = "groupBox25";
             this.groupBox25.Size = new System.Drawing.Size(132, 125);
             this.groupBox25.TabIndex = 499;
