@@ -30,8 +30,9 @@ namespace Microsoft.Samples.SerialTest
 
         /// <summary>
         /// Last step of every read: marks the relay as read, shows the register image, applies the
-        /// password-area states and version-dependent controls, unlocks an area whose typed password
-        /// matches the stored one, then starts the job that waited for the read or ends the session.
+        /// password-area states and version-dependent controls, unlocks each area whose typed password
+        /// matches its stored one (open 1234 areas are atualiza_senhas_versao's), then starts the
+        /// job that waited for the read or ends the session.
         /// </summary>
         private void update_prog()
         {
@@ -46,17 +47,17 @@ namespace Microsoft.Samples.SerialTest
             // Up to 1.03 the lock comes from coil 12 (check_senha), which the block above re-enables.
             if (tipo_float == 291 && versao_float < 1.04 && !LendoIhm && senha_errada) carregar_config_icone.Enabled = false;
 
-            if (write_senha_digitada_protecao && senha_area_ok(1270, senha_digitada_protecao))
+            if (senha_area_ok(1270, senha_digitada_protecao) && tmp_string != "1234")
             {
                 libera_area(maskedTextBox_reg253, button_alterar_senha_protecao, button5, label298);
                 EnableButton_protecao();
             }
-            if (write_senha_digitada_comunicacao && senha_area_ok(1275, senha_digitada_comunicacao))
+            if (senha_area_ok(1275, senha_digitada_comunicacao) && tmp_string != "1234")
             {
                 libera_area(maskedTextBox_reg254, button_alterar_senha_comunicacao, button8, label301);
                 EnableButton_comunicacao();
             }
-            if (write_senha_digitada_logica && senha_area_ok(1280, senha_digitada_logica))
+            if (senha_area_ok(1280, senha_digitada_logica) && tmp_string != "1234")
             {
                 libera_area(maskedTextBox_reg255, button_alterar_senha_logica, button11, label304);
                 EnableButton_logica();

@@ -169,10 +169,11 @@ public class ConfigTests
     [Fact]
     public void Wrong_area_password_keeps_the_area_locked()
     {
-        // Protection password 4321 on the relay; the screen comes from a file where it is 1234.
+        // Protection password 4321 and communication 2468 on the relay; the screen comes from a
+        // file where they are 1234.
         NaPasta(() =>
         {
-            using (var relay = StandIn.Start(Fabrica(StandIn.Regs(253, 0x10, 0xE1))))
+            using (var relay = StandIn.Start(Fabrica(StandIn.Regs(253, 0x10, 0xE1, 0x09, 0xA4))))
             using (var app = App.Start(relay.Port))
             {
                 var estado = app.Get<Label>("label298");
@@ -187,6 +188,15 @@ public class ConfigTests
                 Assert.True(Fim(app, EmTela));
                 Assert.Equal(" LIBERADO", estado.Text);
                 Assert.Equal("4321", app.Get<MaskedTextBox>("maskedTextBox_reg253").Text);
+
+                // Unlocking the second area keeps the first one unlocked.
+                Digita(app, "maskedTextBox_prg_senha_comunicacao", "2468");
+                Assert.True(Fim(app, EmTela));
+                Assert.Equal(" LIBERADO", app.Get<Label>("label301").Text);
+                Assert.Equal(" LIBERADO", estado.Text);
+                Assert.Equal("4321", app.Get<MaskedTextBox>("maskedTextBox_reg253").Text);
+                Assert.True(app.Get<MaskedTextBox>("maskedTextBox_reg000").Enabled);
+                Assert.True(app.Get<Button>("button_alterar_senha_protecao").Enabled);
             }
         });
     }
