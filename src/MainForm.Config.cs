@@ -71,9 +71,9 @@ namespace Microsoft.Samples.SerialTest
             write_senha_digitada_logica = write_senha_programada_logica = false;
             protecao = comunicacao = logica = protecao_comunicacao = protecao_logica = comunicacao_logica = protecao_comunicacao_logica = false;
 
-            if (LendoIhm && LendoNomeArquivo && comboBox_reg299_LER.SelectedIndex < 6)
+            if (LendoIhm && (LendoNomeArquivo || LendoNumeroSerie) && comboBox_reg299_LER.SelectedIndex < 6)
             {
-                // Next file-name slot: the 0x12B reply reads its name.
+                // Next file slot: the 0x12B reply reads its name or serial number.
                 int n = comboBox_reg299_LER.SelectedIndex + 1;
                 LendoArquivo1 = false;
                 LendoArquivo2 = n == 2;

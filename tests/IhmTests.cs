@@ -5,7 +5,8 @@ using Microsoft.Samples.SerialTest;
 using Xunit;
 
 // The display panel (stand-in type 294) with files 1 and 2 seeded: name, register 0, open
-// passwords (1234) and the combos whose minimum is above 0 (regs 49, 50, 64, 65, 225) in range.
+// passwords (1234) and the combos whose minimum is above 0 (regs 49, 50, 64, 65, 225) in range;
+// and a serial number (register 290) in files 1, 2 and 6.
 public class IhmTests
 {
     static byte[] Nome(string s) => Encoding.ASCII.GetBytes(s.PadRight(12));
@@ -14,7 +15,8 @@ public class IhmTests
         StandIn.Slot(slot, 281, Nome(nome)), StandIn.Slot(slot, 0, reg000, 0), StandIn.Slot(slot, 253, Senhas),
         StandIn.Slot(slot, 49, 0, 3, 0, 1), StandIn.Slot(slot, 64, 0, 3, 0, 1), StandIn.Slot(slot, 225, 0, 1) };
 
-    static StandIn Painel() => StandIn.Start(294, Arquivo(1, "ARQUIVO UM", 3).Concat(Arquivo(2, "ARQUIVO DOIS", 5)).ToArray());
+    static StandIn Painel() => StandIn.Start(294, Arquivo(1, "ARQUIVO UM", 3).Concat(Arquivo(2, "ARQUIVO DOIS", 5))
+        .Concat(new[] { 1, 2, 6 }.Select(n => StandIn.Slot(n, 290, Nome("SERIE " + n)))).ToArray());
 
     static App Abre(StandIn relay)
     {
@@ -103,7 +105,7 @@ public class IhmTests
     }
 
     [Fact]
-    public void Le_os_nomes_dos_arquivos()
+    public void Le_os_nomes_e_os_numeros_de_serie_dos_arquivos()
     {
         using (var relay = Painel())
         using (var app = Abre(relay))
@@ -111,6 +113,13 @@ public class IhmTests
             Executa(app, "button_ler_nome_arquivos");
             Assert.Equal("ARQUIVO UM", app.Get<MaskedTextBox>("maskedTextBox_reg281").Text.Trim());
             Assert.Equal("ARQUIVO DOIS", app.Get<MaskedTextBox>("maskedTextBox_reg282").Text);
+            Assert.Equal(6, app.Get<ComboBox>("comboBox_reg299_LER").SelectedIndex);
+            Assert.Equal(new byte[2], relay.Registers(299, 1));
+
+            Executa(app, "button_ler_numero_serie");
+            Assert.Equal("SERIE 1", app.Get<MaskedTextBox>("maskedTextBox_reg290").Text.Trim());
+            Assert.Equal("SERIE 2", app.Get<MaskedTextBox>("maskedTextBox_reg291").Text.Trim());
+            Assert.Equal("SERIE 6", app.Get<MaskedTextBox>("maskedTextBox_reg295").Text.Trim());
             Assert.Equal(6, app.Get<ComboBox>("comboBox_reg299_LER").SelectedIndex);
             Assert.Equal(new byte[2], relay.Registers(299, 1));
         }
