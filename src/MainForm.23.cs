@@ -127,6 +127,11 @@ namespace Microsoft.Samples.SerialTest
 				send_write_array[5] = 6;
 				send_write_array[6] = 12;
 			}
+			else
+			{
+				this.desconectar();
+				return;
+			}
 			
 			// A zero first byte at that offset means no stored text. In that case all 12 data
 			// bytes are filled with the value 12 instead of copying zeros.
