@@ -21,7 +21,7 @@ namespace Microsoft.Samples.SerialTest
             // loop below copies TextLength characters, because it runs up to and including
             // qty_caract.
             if (maskedTextBox_Tag.TextLength > QTY_BYTES_PONTO_PC)
-                qty_caract = QTY_BYTES_PONTO_PC;
+                qty_caract = QTY_BYTES_PONTO_PC - 1;
             else
                 qty_caract = maskedTextBox_Tag.TextLength - 1;
 
