@@ -21,17 +21,17 @@ namespace Microsoft.Samples.SerialTest
 
             // fim is the last index to copy. An empty box gives fim = -1, so the copy loop does
             // not run and the whole field is padded.
-            if (maskedTextBox_reg285.TextLength > 12) fim = 12;
+            if (maskedTextBox_reg285.TextLength > 12) fim = 11;
             else fim = maskedTextBox_reg285.TextLength - 1;
 
 
             // Copies the typed characters byte by byte into the 12-byte field. The field starts at
             // the offset stored in registro_atributo[2060 + 2]. When the text is longer than 12,
-            // fim is 12, so this loop writes 13 bytes (i from 0 to 12).
+            // fim is 11, so this loop writes 12 bytes (i from 0 to 11).
             for (i = 0; i <= fim; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)(maskedTextBox_reg285.Text)[i];
             // The loop continues from wherever the copy stopped and pads the rest of the field
             // with QTY_BYTES_PONTO_PC. With 5 typed characters, bytes 5..11 are padded. With 13 or
-            // more characters, i is already past 12, so nothing is padded.
+            // more characters, i is already 12, so nothing is padded.
             for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = QTY_BYTES_PONTO_PC;
             // Rebuilds the box text from the stored bytes so the display matches what will be
             // sent, padding included. It always shows exactly 12 characters.
@@ -80,12 +80,12 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = 2060;
 
-            if (maskedTextBox_reg286.TextLength > 12) fim = 12;
+            if (maskedTextBox_reg286.TextLength > 12) fim = 11;
             else fim = maskedTextBox_reg286.TextLength - 1;
 
 
             // Copies the typed characters into the field whose offset is held in
-            // registro_atributo[2062]. Text longer than 12 characters writes 13 bytes.
+            // registro_atributo[2062]. Text longer than 12 characters writes 12 bytes.
             for (i = 0; i <= fim; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)(maskedTextBox_reg286.Text)[i];
             // Pads the unused tail of the 12-byte field with QTY_BYTES_PONTO_PC.
             for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = QTY_BYTES_PONTO_PC;
@@ -361,8 +361,8 @@ namespace Microsoft.Samples.SerialTest
                 temp_data[1] = qty_databytes;
                 temp_data[2] = H_database;
                 temp_data[3] = L_database;
-                // Copies the two value bytes from programacao_reg. Register n sits at bytes n*2+1
-                // and n*2+2, and the copy starts at L_database*2+3. For address 205, L_database is
+                // Copies the two value bytes from programacao_reg. Register n sits at bytes n*2+3
+                // and n*2+4, and the copy starts at L_database*2+3. For address 205, L_database is
                 // 205 and the copy begins at byte 413.
                 System.Array.Copy(programacao_reg, L_database * 2 + 3, temp_data, 4, 2);
                 modbus.SendReturnData(qty_databytes, 6, temp_data);
