@@ -20,7 +20,7 @@ namespace Microsoft.Samples.SerialTest
 
             if (openFileDialog_tipo.ShowDialog() == DialogResult.OK)
             {
-                FileStream fileStream = new FileStream(openFileDialog_tipo.FileName, FileMode.Open, FileAccess.ReadWrite);
+                FileStream fileStream = new FileStream(openFileDialog_tipo.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 BinaryReader binaryreader = new BinaryReader(fileStream);
 
                 // File layout, in read order: 2+2 type/version bytes, 9 version-text bytes, 320*96
@@ -630,6 +630,11 @@ namespace Microsoft.Samples.SerialTest
                 // written below, matching the loader's fixed part.
                 Array.Copy(perfil_buffer, work_buffer, 320 * 96);
                 Array.Copy(programacao_reg, 0, work_buffer, 320 * 96, 768);
+
+                if (txtwritefileSaveDialog.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
+                {
+                    txtwritefileSaveDialog.FileName = txtwritefileSaveDialog.FileName.Substring(0, txtwritefileSaveDialog.FileName.Length - 4) + ".rpc";
+                }
 
                 // FileMode.CreateNew throws if the file already exists, so any existing file is
                 // deleted first.

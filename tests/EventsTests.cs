@@ -157,6 +157,11 @@ public class EventsTests
             Responder(Path.Combine(pasta, "pc.rpc"));
             app.Click("button_ler_arquivo_perfil");
             Assert.Equal(Perfil(), perfil.Take(96).ToArray());
+
+            // A name typed with the dialog's other extension, .txt, still keeps the profile in a .rpc.
+            Responder(Path.Combine(pasta, "outro.txt"));
+            app.Click("button_gravar_arquivo_perfil");
+            Assert.Equal(new FileInfo(Path.Combine(pasta, "pc.rpc")).Length, new FileInfo(Path.Combine(pasta, "outro.rpc")).Length);
         }
     }
 
