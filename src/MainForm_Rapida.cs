@@ -96,7 +96,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_rapida_pump_time_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // The pump time is copied to reg021 unchanged. The limits come from the block at
                 // INICIO_REGISTROS_TAG instead of a fixed number.
@@ -141,7 +141,7 @@ namespace Microsoft.Samples.SerialTest
         {
             double temp_rt;
 
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 temp_rt = Convert.ToDouble(maskedTextBox_rapida_rt.Text) / 100;
                 temp_rt *= Convert.ToDouble(comboBox_rapida_ctratio.Text); // multiplica pelo CT ratio
@@ -229,7 +229,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_rapida_td_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // The delay follows the trip mode: modes 0 and 3 write reg002 and mode 1 writes
                 // reg004. In mode 2 the entry is ignored, and only the final refresh runs.
@@ -292,7 +292,7 @@ namespace Microsoft.Samples.SerialTest
         {
             double temp_minpu;
 
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // Only the assignments inside the branches below are used. Modes 1 and above 3
                 // write no register.
@@ -408,7 +408,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_rapida_ml_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // The ml entry goes unchanged into reg006, which is checked against the block at
                 // 35.
@@ -435,7 +435,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_rapida_lhml_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // lhml goes unchanged into reg008 and is checked against the block at 45. While
                 // stml index 0 is selected, the field is read-only.
@@ -476,7 +476,7 @@ namespace Microsoft.Samples.SerialTest
         {
             double temp_rt;
 
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // Group 2 scales its entry by the same group-wide CT ratio combo as group 1:
                 // percent ÷ 100 × ratio.
@@ -560,7 +560,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_rapida_set2_td_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // The group 2 delay goes to reg030 in modes 0 and 3, or to reg032 in mode 1, and
                 // is ignored in other modes.
@@ -621,7 +621,7 @@ namespace Microsoft.Samples.SerialTest
         {
             double temp_minpu;
 
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 temp_minpu = Convert.ToDouble(maskedTextBox_rapida_set2_oc.Text);
                 // In mode 0 the pickup goes to reg031, and reg032 is fixed at 1 without a range
@@ -687,7 +687,7 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void maskedTextBox_rapida_set2_ml_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 maskedTextBox_reg034.Text = maskedTextBox_rapida_set2_ml.Text;
 
@@ -756,7 +756,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void maskedTextBox_rapida_set2_lhml_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            if (tab_rapido == true)
+            if (tab_rapido == true && e.IsValidInput)
             {
                 // The group 2 lhml entry goes unchanged into reg036 and is checked against the
                 // block at 185.

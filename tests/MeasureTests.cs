@@ -91,6 +91,9 @@ public class MeasureTests : IDisposable
             app.Get<CheckBox>("checkBox_rapida_pump").Checked = true;
             Assert.Equal(1, reg[120] & 1);
             Assert.True(app.Get<Control>("maskedTextBox_rapida_pump_time").Enabled);
+            // A cleared quick box is left alone, as its validator reports the input invalid.
+            app.Get<MaskedTextBox>("maskedTextBox_rapida_rt").Text = "";
+            app.Call("maskedTextBox_rapida_rt_TypeValidationCompleted", app.Form, new TypeValidationEventArgs(typeof(decimal), false, null, ""));
         }
     }
 
