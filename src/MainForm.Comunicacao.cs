@@ -189,7 +189,6 @@ namespace Microsoft.Samples.SerialTest
 		public const int QTY_BYTES_PONTO_EVENTOS = 40;
 		public const int QUANTIDADE_PONTOS_EVENTOS_1460_8 = 384;
 		public const int QUANTIDADE_PONTOS_PC_1460_8 = 960;
-		public const int QTY_PIXELS_SHIFTR = 119;
 		public const int FRAC_8_IN = 23;
 		public const int _BYTE = 2;
 		public const int _DIV_TXT = 4;

@@ -78,7 +78,7 @@ namespace Microsoft.Samples.SerialTest {
             // 
             // maskedTextBox_reg282
             // 
-            this.maskedTextBox_reg282.Location = new System.Drawing.Point(137, INICIO_REGISTROS_NUMERO_SERIE);
+            this.maskedTextBox_reg282.Location = new System.Drawing.Point(137, 103);
             this.maskedTextBox_reg282.Name = "maskedTextBox_reg282";
             this.maskedTextBox_reg282.Size = new System.Drawing.Size(182, 24);
             this.maskedTextBox_reg282.TabIndex = 504;
@@ -111,7 +111,7 @@ namespace Microsoft.Samples.SerialTest {
             // maskedTextBox_reg205
             // 
             this.maskedTextBox_reg205.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.maskedTextBox_reg205.Location = new System.Drawing.Point(REGISTRO_SENHA_PROGRAMADA, 23);
+            this.maskedTextBox_reg205.Location = new System.Drawing.Point(60, 23);
             this.maskedTextBox_reg205.Name = "maskedTextBox_reg205";
             this.maskedTextBox_reg205.PromptChar = ' ';
             this.maskedTextBox_reg205.RightToLeft = System.Windows.Forms.RightToLeft.No;
@@ -342,7 +342,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button_ler_arquivo_icone.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.button_ler_arquivo_icone.BackgroundImage = ((System.Drawing.Image)(_resources.GetObject("button_ler_arquivo_icone.BackgroundImage")));
             this.button_ler_arquivo_icone.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button_ler_arquivo_icone.Location = new System.Drawing.Point(INICIO_REGISTROS_RELOGIO_BCD, 35);
+            this.button_ler_arquivo_icone.Location = new System.Drawing.Point(184, 35);
             this.button_ler_arquivo_icone.Name = "button_ler_arquivo_icone";
             this.button_ler_arquivo_icone.Size = new System.Drawing.Size(45, 43);
             this.button_ler_arquivo_icone.TabIndex = 420;
@@ -619,7 +619,7 @@ namespace Microsoft.Samples.SerialTest {
             this.maskedTextBox_reg227.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg227.Location = new System.Drawing.Point(126, 23);
             this.maskedTextBox_reg227.Name = "maskedTextBox_reg227";
-            this.maskedTextBox_reg227.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg227.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg227.TabIndex = 474;
             this.toolTip1.SetToolTip(this.maskedTextBox_reg227, "Faixa: 100 à 4000 ");
             this.maskedTextBox_reg227.TypeValidationCompleted += new TypeValidationEventHandler(this.maskedTextBox_reg227_TypeValidationCompleted);
@@ -630,7 +630,7 @@ namespace Microsoft.Samples.SerialTest {
             this.maskedTextBox_reg228.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg228.Location = new System.Drawing.Point(126, 51);
             this.maskedTextBox_reg228.Name = "maskedTextBox_reg228";
-            this.maskedTextBox_reg228.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg228.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg228.TabIndex = 476;
             this.toolTip1.SetToolTip(this.maskedTextBox_reg228, "Faixa: 100 à 4000 ");
             this.maskedTextBox_reg228.TypeValidationCompleted += new TypeValidationEventHandler(this.maskedTextBox_reg228_TypeValidationCompleted);
@@ -675,7 +675,7 @@ namespace Microsoft.Samples.SerialTest {
             // maskedTextBox_reg291
             // 
             this.maskedTextBox_reg291.Enabled = false;
-            this.maskedTextBox_reg291.Location = new System.Drawing.Point(85, INICIO_REGISTROS_NUMERO_SERIE);
+            this.maskedTextBox_reg291.Location = new System.Drawing.Point(85, 103);
             this.maskedTextBox_reg291.Name = "maskedTextBox_reg291";
             this.maskedTextBox_reg291.Size = new System.Drawing.Size(182, 24);
             this.maskedTextBox_reg291.TabIndex = 504;
@@ -844,7 +844,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button_nao_aceito.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button_nao_aceito.Location = new System.Drawing.Point(851, 499);
             this.button_nao_aceito.Name = "button_nao_aceito";
-            this.button_nao_aceito.Size = new System.Drawing.Size(INICIO_REGISTROS_NUMERO_SERIE, 41);
+            this.button_nao_aceito.Size = new System.Drawing.Size(103, 41);
             this.button_nao_aceito.TabIndex = 19;
             this.button_nao_aceito.Text = "Não Aceito";
             this.button_nao_aceito.UseVisualStyleBackColor = false;
@@ -869,7 +869,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button_aceito.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button_aceito.Location = new System.Drawing.Point(319, 499);
             this.button_aceito.Name = "button_aceito";
-            this.button_aceito.Size = new System.Drawing.Size(INICIO_REGISTROS_NUMERO_SERIE, 41);
+            this.button_aceito.Size = new System.Drawing.Size(103, 41);
             this.button_aceito.TabIndex = 17;
             this.button_aceito.Text = "Aceito";
             this.button_aceito.UseVisualStyleBackColor = false;
@@ -939,7 +939,7 @@ namespace Microsoft.Samples.SerialTest {
             this.tabControl_Protecao.Controls.Add(this.tabPage_protecao_set1);
             this.tabControl_Protecao.Controls.Add(this.tabPage_protecao_set2);
             this.tabControl_Protecao.Controls.Add(this.tabPage_protecao_rapida);
-            this.tabControl_Protecao.ItemSize = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 23);
+            this.tabControl_Protecao.ItemSize = new System.Drawing.Size(60, 23);
             this.tabControl_Protecao.Location = new System.Drawing.Point(6, 102);
             this.tabControl_Protecao.Name = "tabControl_Protecao";
             this.tabControl_Protecao.SelectedIndex = 0;

@@ -1377,7 +1377,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.label475.AutoSize = true;
             this.label475.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label475.Location = new System.Drawing.Point(10, QTY_PIXELS_SHIFTR);
+            this.label475.Location = new System.Drawing.Point(10, 119);
             this.label475.Name = "label475";
             this.label475.Size = new System.Drawing.Size(186, 16);
             this.label475.TabIndex = 616;
@@ -1567,7 +1567,7 @@ namespace Microsoft.Samples.SerialTest
             // label455
             // 
             this.label455.AutoSize = true;
-            this.label455.Location = new System.Drawing.Point(227, INICIO_REGISTROS_TAG);
+            this.label455.Location = new System.Drawing.Point(227, 110);
             this.label455.Name = "label455";
             this.label455.Size = new System.Drawing.Size(22, 18);
             this.label455.TabIndex = 607;
@@ -1682,7 +1682,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.label419.AutoSize = true;
             this.label419.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label419.Location = new System.Drawing.Point(10, QTY_PIXELS_SHIFTR);
+            this.label419.Location = new System.Drawing.Point(10, 119);
             this.label419.Name = "label419";
             this.label419.Size = new System.Drawing.Size(186, 16);
             this.label419.TabIndex = 613;
@@ -1872,7 +1872,7 @@ namespace Microsoft.Samples.SerialTest
             // label444
             // 
             this.label444.AutoSize = true;
-            this.label444.Location = new System.Drawing.Point(227, INICIO_REGISTROS_TAG);
+            this.label444.Location = new System.Drawing.Point(227, 110);
             this.label444.Name = "label444";
             this.label444.Size = new System.Drawing.Size(22, 18);
             this.label444.TabIndex = 607;

@@ -268,7 +268,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.label180.AutoSize = true;
             this.label180.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label180.Location = new System.Drawing.Point(23, REGISTRO_SENHA_PROGRAMADA);
+            this.label180.Location = new System.Drawing.Point(23, 60);
             this.label180.Name = "label180";
             this.label180.Size = new System.Drawing.Size(65, 16);
             this.label180.TabIndex = 493;
@@ -656,7 +656,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.panel189.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel189.Enabled = false;
-            this.panel189.Location = new System.Drawing.Point(QTY_BYTES_PONTO_PC, 108);
+            this.panel189.Location = new System.Drawing.Point(32, 108);
             this.panel189.Name = "panel189";
             this.panel189.Size = new System.Drawing.Size(840, 1);
             this.panel189.TabIndex = 1349;
@@ -698,9 +698,9 @@ namespace Microsoft.Samples.SerialTest
             this.label_reg078_3.BackColor = System.Drawing.Color.Transparent;
             this.label_reg078_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label_reg078_3.ForeColor = System.Drawing.Color.Black;
-            this.label_reg078_3.Location = new System.Drawing.Point(154, REGISTRO_SENHA_PROGRAMADA);
+            this.label_reg078_3.Location = new System.Drawing.Point(154, 60);
             this.label_reg078_3.Name = "label_reg078_3";
-            this.label_reg078_3.Size = new System.Drawing.Size(35, QTY_BYTES_PONTO_PC);
+            this.label_reg078_3.Size = new System.Drawing.Size(35, 32);
             this.label_reg078_3.TabIndex = 1304;
             this.label_reg078_3.Text = "\r\nXB3";
             this.label_reg078_3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -774,9 +774,9 @@ namespace Microsoft.Samples.SerialTest
             this.label_reg078_1.BackColor = System.Drawing.Color.Transparent;
             this.label_reg078_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label_reg078_1.ForeColor = System.Drawing.Color.Black;
-            this.label_reg078_1.Location = new System.Drawing.Point(12, REGISTRO_SENHA_PROGRAMADA);
+            this.label_reg078_1.Location = new System.Drawing.Point(12, 60);
             this.label_reg078_1.Name = "label_reg078_1";
-            this.label_reg078_1.Size = new System.Drawing.Size(51, QTY_BYTES_PONTO_PC);
+            this.label_reg078_1.Size = new System.Drawing.Size(51, 32);
             this.label_reg078_1.TabIndex = 1300;
             this.label_reg078_1.Text = "\r\n    XB1";
             this.label_reg078_1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -828,7 +828,7 @@ namespace Microsoft.Samples.SerialTest
             this.label759.ForeColor = System.Drawing.Color.Black;
             this.label759.Location = new System.Drawing.Point(789, 59);
             this.label759.Name = "label759";
-            this.label759.Size = new System.Drawing.Size(93, QTY_BYTES_PONTO_PC);
+            this.label759.Size = new System.Drawing.Size(93, 32);
             this.label759.TabIndex = 1333;
             this.label759.Text = "CONTADOR\r\n(OBJ.22)";
             this.label759.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -852,7 +852,7 @@ namespace Microsoft.Samples.SerialTest
             this.label760.ForeColor = System.Drawing.Color.Black;
             this.label760.Location = new System.Drawing.Point(671, 59);
             this.label760.Name = "label760";
-            this.label760.Size = new System.Drawing.Size(70, QTY_BYTES_PONTO_PC);
+            this.label760.Size = new System.Drawing.Size(70, 32);
             this.label760.TabIndex = 1332;
             this.label760.Text = "BANDA\r\nMORTA  ";
             this.label760.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -895,7 +895,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.groupBox40.Controls.Add(this.label189);
             this.groupBox40.Controls.Add(this.comboBox_reg225);
-            this.groupBox40.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, 7);
+            this.groupBox40.Location = new System.Drawing.Point(110, 7);
             this.groupBox40.Name = "groupBox40";
             this.groupBox40.Size = new System.Drawing.Size(182, 56);
             this.groupBox40.TabIndex = 1352;

@@ -22,7 +22,7 @@ namespace Microsoft.Samples.SerialTest
             this.pictureBox5.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Zoom;
             this.pictureBox5.Location = new global::System.Drawing.Point(325, 3);
             this.pictureBox5.Name = "pictureBox5";
-            this.pictureBox5.Size = new global::System.Drawing.Size(QTY_BYTES_PONTO_PC, 25);
+            this.pictureBox5.Size = new global::System.Drawing.Size(32, 25);
             this.pictureBox5.TabIndex = 431;
             this.pictureBox5.TabStop = false;
             this.pictureBox5.Visible = false;
@@ -30,21 +30,21 @@ namespace Microsoft.Samples.SerialTest
             this.pictureBox6.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Zoom;
             this.pictureBox6.Location = new global::System.Drawing.Point(633, 38);
             this.pictureBox6.Name = "pictureBox6";
-            this.pictureBox6.Size = new global::System.Drawing.Size(QTY_BYTES_PONTO_PC, 25);
+            this.pictureBox6.Size = new global::System.Drawing.Size(32, 25);
             this.pictureBox6.TabIndex = 429;
             this.pictureBox6.TabStop = false;
             this.pictureBox8.BackgroundImage = ((global::System.Drawing.Image)(resources.GetObject("pictureBox8.BackgroundImage")));
             this.pictureBox8.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Zoom;
             this.pictureBox8.Location = new global::System.Drawing.Point(257, 3);
             this.pictureBox8.Name = "pictureBox8";
-            this.pictureBox8.Size = new global::System.Drawing.Size(QTY_BYTES_PONTO_PC, 25);
+            this.pictureBox8.Size = new global::System.Drawing.Size(32, 25);
             this.pictureBox8.TabIndex = 427;
             this.pictureBox8.TabStop = false;
             this.pictureBox7.BackgroundImage = ((global::System.Drawing.Image)(resources.GetObject("pictureBox7.BackgroundImage")));
             this.pictureBox7.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Zoom;
             this.pictureBox7.Location = new global::System.Drawing.Point(190, 3);
             this.pictureBox7.Name = "pictureBox7";
-            this.pictureBox7.Size = new global::System.Drawing.Size(QTY_BYTES_PONTO_PC, 25);
+            this.pictureBox7.Size = new global::System.Drawing.Size(32, 25);
             this.pictureBox7.TabIndex = 426;
             this.pictureBox7.TabStop = false;
             // 

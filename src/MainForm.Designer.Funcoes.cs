@@ -14,7 +14,7 @@ namespace Microsoft.Samples.SerialTest
 			this.checkBox138.Location = new System.Drawing.Point(730, 83);
 			this.checkBox138.Name = "checkBox138";
 			this.checkBox138.Size = new System.Drawing.Size(49, 20);
-			this.checkBox138.TabIndex = QTY_PIXELS_SHIFTR;
+			this.checkBox138.TabIndex = 119;
 			this.checkBox138.Text = "F38\r\n";
 			this.checkBox138.UseVisualStyleBackColor = true;
 			// 
@@ -72,7 +72,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label155.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label155.Location = new System.Drawing.Point(452, 41);
 			this.label155.Name = "label155";
-			this.label155.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label155.Size = new System.Drawing.Size(40, 16);
 			this.label155.TabIndex = 114;
 			this.label155.Text = "F32 =";
 			// 
@@ -92,7 +92,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label157.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label157.Location = new System.Drawing.Point(452, 13);
 			this.label157.Name = "label157";
-			this.label157.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label157.Size = new System.Drawing.Size(40, 16);
 			this.label157.TabIndex = 111;
 			this.label157.Text = "F31 =";
 			// 
@@ -103,7 +103,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label158.Location = new System.Drawing.Point(580, 10);
 			this.label158.Name = "label158";
 			this.label158.Size = new System.Drawing.Size(21, 22);
-			this.label158.TabIndex = INICIO_REGISTROS_TAG;
+			this.label158.TabIndex = 110;
 			this.label158.Text = "s";
 			// 
 			// maskedTextBox131
@@ -122,7 +122,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label101.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label101.Location = new System.Drawing.Point(228, 405);
 			this.label101.Name = "label101";
-			this.label101.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label101.Size = new System.Drawing.Size(40, 16);
 			this.label101.TabIndex = 108;
 			this.label101.Text = "F30 =";
 			// 
@@ -142,7 +142,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label103.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label103.Location = new System.Drawing.Point(228, 349);
 			this.label103.Name = "label103";
-			this.label103.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label103.Size = new System.Drawing.Size(40, 16);
 			this.label103.TabIndex = 105;
 			this.label103.Text = "F28 =";
 			// 
@@ -163,7 +163,7 @@ namespace Microsoft.Samples.SerialTest
 			this.maskedTextBox_004a.Location = new System.Drawing.Point(274, 346);
 			this.maskedTextBox_004a.Name = "maskedTextBox_004a";
 			this.maskedTextBox_004a.Size = new System.Drawing.Size(76, 22);
-			this.maskedTextBox_004a.TabIndex = INICIO_REGISTROS_NUMERO_SERIE;
+			this.maskedTextBox_004a.TabIndex = 103;
 			this.maskedTextBox_004a.ValidatingType = typeof(int);
 			// 
 			// label105
@@ -172,7 +172,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label105.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label105.Location = new System.Drawing.Point(228, 377);
 			this.label105.Name = "label105";
-			this.label105.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label105.Size = new System.Drawing.Size(40, 16);
 			this.label105.TabIndex = 102;
 			this.label105.Text = "F29 =";
 			// 
@@ -202,7 +202,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label107.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label107.Location = new System.Drawing.Point(228, 321);
 			this.label107.Name = "label107";
-			this.label107.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label107.Size = new System.Drawing.Size(40, 16);
 			this.label107.TabIndex = 99;
 			this.label107.Text = "F27 =";
 			// 
@@ -232,7 +232,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label109.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label109.Location = new System.Drawing.Point(228, 293);
 			this.label109.Name = "label109";
-			this.label109.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label109.Size = new System.Drawing.Size(40, 16);
 			this.label109.TabIndex = 96;
 			this.label109.Text = "F26 =";
 			// 
@@ -262,7 +262,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label111.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label111.Location = new System.Drawing.Point(228, 237);
 			this.label111.Name = "label111";
-			this.label111.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label111.Size = new System.Drawing.Size(40, 16);
 			this.label111.TabIndex = 93;
 			this.label111.Text = "F24 =";
 			// 
@@ -292,7 +292,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label113.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label113.Location = new System.Drawing.Point(228, 265);
 			this.label113.Name = "label113";
-			this.label113.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label113.Size = new System.Drawing.Size(40, 16);
 			this.label113.TabIndex = 90;
 			this.label113.Text = "F25 =";
 			// 
@@ -322,7 +322,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label115.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label115.Location = new System.Drawing.Point(228, 209);
 			this.label115.Name = "label115";
-			this.label115.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label115.Size = new System.Drawing.Size(40, 16);
 			this.label115.TabIndex = 87;
 			this.label115.Text = "F23 =";
 			// 
@@ -352,7 +352,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label117.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label117.Location = new System.Drawing.Point(228, 181);
 			this.label117.Name = "label117";
-			this.label117.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label117.Size = new System.Drawing.Size(40, 16);
 			this.label117.TabIndex = 84;
 			this.label117.Text = "F22 =";
 			// 
@@ -382,7 +382,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label119.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label119.Location = new System.Drawing.Point(228, 125);
 			this.label119.Name = "label119";
-			this.label119.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label119.Size = new System.Drawing.Size(40, 16);
 			this.label119.TabIndex = 81;
 			this.label119.Text = "F20 =";
 			// 
@@ -402,7 +402,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label121.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label121.Location = new System.Drawing.Point(228, 153);
 			this.label121.Name = "label121";
-			this.label121.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label121.Size = new System.Drawing.Size(40, 16);
 			this.label121.TabIndex = 78;
 			this.label121.Text = "F21 =";
 			// 
@@ -432,7 +432,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label123.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label123.Location = new System.Drawing.Point(228, 97);
 			this.label123.Name = "label123";
-			this.label123.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label123.Size = new System.Drawing.Size(40, 16);
 			this.label123.TabIndex = 75;
 			this.label123.Text = "F19 =";
 			// 
@@ -452,7 +452,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label125.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label125.Location = new System.Drawing.Point(228, 69);
 			this.label125.Name = "label125";
-			this.label125.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label125.Size = new System.Drawing.Size(40, 16);
 			this.label125.TabIndex = 72;
 			this.label125.Text = "F18 =";
 			// 
@@ -472,7 +472,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label127.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label127.Location = new System.Drawing.Point(228, 41);
 			this.label127.Name = "label127";
-			this.label127.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label127.Size = new System.Drawing.Size(40, 16);
 			this.label127.TabIndex = 69;
 			this.label127.Text = "F17 =";
 			// 
@@ -492,7 +492,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label85.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label85.Location = new System.Drawing.Point(228, 13);
 			this.label85.Name = "label85";
-			this.label85.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label85.Size = new System.Drawing.Size(40, 16);
 			this.label85.TabIndex = 66;
 			this.label85.Text = "F16 =";
 			// 
@@ -512,7 +512,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label87.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label87.Location = new System.Drawing.Point(6, 405);
 			this.label87.Name = "label87";
-			this.label87.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label87.Size = new System.Drawing.Size(40, 16);
 			this.label87.TabIndex = 63;
 			this.label87.Text = "F15 =";
 			// 
@@ -532,8 +532,8 @@ namespace Microsoft.Samples.SerialTest
 			this.label89.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label89.Location = new System.Drawing.Point(6, 349);
 			this.label89.Name = "label89";
-			this.label89.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
-			this.label89.TabIndex = REGISTRO_SENHA_PROGRAMADA;
+			this.label89.Size = new System.Drawing.Size(40, 16);
+			this.label89.TabIndex = 60;
 			this.label89.Text = "F13 =";
 			// 
 			// maskedTextBox113
@@ -552,7 +552,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label91.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label91.Location = new System.Drawing.Point(6, 377);
 			this.label91.Name = "label91";
-			this.label91.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label91.Size = new System.Drawing.Size(40, 16);
 			this.label91.TabIndex = 57;
 			this.label91.Text = "F14 =";
 			// 
@@ -572,7 +572,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label93.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label93.Location = new System.Drawing.Point(6, 321);
 			this.label93.Name = "label93";
-			this.label93.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label93.Size = new System.Drawing.Size(40, 16);
 			this.label93.TabIndex = 54;
 			this.label93.Text = "F12 =";
 			// 
@@ -592,7 +592,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label95.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label95.Location = new System.Drawing.Point(6, 293);
 			this.label95.Name = "label95";
-			this.label95.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label95.Size = new System.Drawing.Size(40, 16);
 			this.label95.TabIndex = 51;
 			this.label95.Text = "F11 =";
 			// 
@@ -612,7 +612,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label97.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label97.Location = new System.Drawing.Point(6, 237);
 			this.label97.Name = "label97";
-			this.label97.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label97.Size = new System.Drawing.Size(40, 16);
 			this.label97.TabIndex = 48;
 			this.label97.Text = "F09 =";
 			// 
@@ -632,7 +632,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label99.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label99.Location = new System.Drawing.Point(6, 265);
 			this.label99.Name = "label99";
-			this.label99.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label99.Size = new System.Drawing.Size(40, 16);
 			this.label99.TabIndex = 45;
 			this.label99.Text = "F10 =";
 			// 
@@ -652,7 +652,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label77.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label77.Location = new System.Drawing.Point(6, 209);
 			this.label77.Name = "label77";
-			this.label77.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label77.Size = new System.Drawing.Size(40, 16);
 			this.label77.TabIndex = 42;
 			this.label77.Text = "F08 =";
 			// 
@@ -673,7 +673,7 @@ namespace Microsoft.Samples.SerialTest
 			this.maskedTextBox108.Location = new System.Drawing.Point(52, 206);
 			this.maskedTextBox108.Name = "maskedTextBox108";
 			this.maskedTextBox108.Size = new System.Drawing.Size(76, 22);
-			this.maskedTextBox108.TabIndex = QTY_BYTES_PONTO_EVENTOS;
+			this.maskedTextBox108.TabIndex = 40;
 			this.maskedTextBox108.ValidatingType = typeof(int);
 			// 
 			// label79
@@ -682,7 +682,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label79.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label79.Location = new System.Drawing.Point(6, 181);
 			this.label79.Name = "label79";
-			this.label79.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label79.Size = new System.Drawing.Size(40, 16);
 			this.label79.TabIndex = 39;
 			this.label79.Text = "F07 =";
 			// 
@@ -712,7 +712,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label81.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label81.Location = new System.Drawing.Point(6, 125);
 			this.label81.Name = "label81";
-			this.label81.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label81.Size = new System.Drawing.Size(40, 16);
 			this.label81.TabIndex = 36;
 			this.label81.Text = "F05 =";
 			// 
@@ -742,7 +742,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label83.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label83.Location = new System.Drawing.Point(6, 153);
 			this.label83.Name = "label83";
-			this.label83.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label83.Size = new System.Drawing.Size(40, 16);
 			this.label83.TabIndex = 33;
 			this.label83.Text = "F06 =";
 			// 
@@ -753,7 +753,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label84.Location = new System.Drawing.Point(134, 150);
 			this.label84.Name = "label84";
 			this.label84.Size = new System.Drawing.Size(23, 22);
-			this.label84.TabIndex = QTY_BYTES_PONTO_PC;
+			this.label84.TabIndex = 32;
 			this.label84.Text = "A";
 			// 
 			// maskedTextBox106
@@ -772,7 +772,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label75.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label75.Location = new System.Drawing.Point(6, 97);
 			this.label75.Name = "label75";
-			this.label75.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label75.Size = new System.Drawing.Size(40, 16);
 			this.label75.TabIndex = 30;
 			this.label75.Text = "F04 =";
 			// 
@@ -802,7 +802,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label73.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label73.Location = new System.Drawing.Point(6, 69);
 			this.label73.Name = "label73";
-			this.label73.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label73.Size = new System.Drawing.Size(40, 16);
 			this.label73.TabIndex = 27;
 			this.label73.Text = "F03 =";
 			// 
@@ -832,7 +832,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label69.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label69.Location = new System.Drawing.Point(6, 13);
 			this.label69.Name = "label69";
-			this.label69.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label69.Size = new System.Drawing.Size(40, 16);
 			this.label69.TabIndex = 24;
 			this.label69.Text = "F01 =";
 			// 
@@ -862,7 +862,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label71.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label71.Location = new System.Drawing.Point(6, 41);
 			this.label71.Name = "label71";
-			this.label71.Size = new System.Drawing.Size(QTY_BYTES_PONTO_EVENTOS, 16);
+			this.label71.Size = new System.Drawing.Size(40, 16);
 			this.label71.TabIndex = 21;
 			this.label71.Text = "F02 =";
 			// 
@@ -915,7 +915,7 @@ namespace Microsoft.Samples.SerialTest
 			// 
 			this.button3.Location = new System.Drawing.Point(15, 6);
 			this.button3.Name = "button3";
-			this.button3.Size = new System.Drawing.Size(130, QTY_BYTES_PONTO_PC);
+			this.button3.Size = new System.Drawing.Size(130, 32);
 			this.button3.TabIndex = 98;
 			this.button3.Text = "Ler perfil";
 			// 
@@ -1008,7 +1008,7 @@ namespace Microsoft.Samples.SerialTest
 			this.button_ler_eventos.BackColor = System.Drawing.SystemColors.Control;
 			this.button_ler_eventos.Location = new System.Drawing.Point(6, 17);
 			this.button_ler_eventos.Name = "button_ler_eventos";
-			this.button_ler_eventos.Size = new System.Drawing.Size(123, QTY_BYTES_PONTO_PC);
+			this.button_ler_eventos.Size = new System.Drawing.Size(123, 32);
 			this.button_ler_eventos.TabIndex = 430;
 			this.button_ler_eventos.Text = "Ler eventos";
 
@@ -1022,7 +1022,7 @@ namespace Microsoft.Samples.SerialTest
 			this.button_ler_perfil.BackColor = System.Drawing.SystemColors.Control;
 			this.button_ler_perfil.Location = new System.Drawing.Point(318, 17);
 			this.button_ler_perfil.Name = "button_ler_perfil";
-			this.button_ler_perfil.Size = new System.Drawing.Size(123, QTY_BYTES_PONTO_PC);
+			this.button_ler_perfil.Size = new System.Drawing.Size(123, 32);
 			this.button_ler_perfil.TabIndex = 104;
 			this.button_ler_perfil.Text = "Ler perfil";
 

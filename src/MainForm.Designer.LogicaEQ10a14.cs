@@ -51,7 +51,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg045.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg045.Location = new System.Drawing.Point(105, 23);
             this.maskedTextBox_reg045.Name = "maskedTextBox_reg045";
-            this.maskedTextBox_reg045.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg045.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg045.TabIndex = 474;
             this.maskedTextBox_reg045.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg045_TypeValidationCompleted);
             this.maskedTextBox_reg045.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg045_KeyPress);
@@ -61,7 +61,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg046.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg046.Location = new System.Drawing.Point(105, 51);
             this.maskedTextBox_reg046.Name = "maskedTextBox_reg046";
-            this.maskedTextBox_reg046.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg046.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg046.TabIndex = 476;
             this.maskedTextBox_reg046.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg046_TypeValidationCompleted);
             this.maskedTextBox_reg046.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg046_KeyPress);

@@ -195,7 +195,7 @@ namespace Microsoft.Samples.SerialTest
             this.label261.Location = new System.Drawing.Point(7, 229);
             this.label261.Name = "label261";
             this.label261.Size = new System.Drawing.Size(44, 20);
-            this.label261.TabIndex = INICIO_REGISTROS_TAG_ARQUIVO;
+            this.label261.TabIndex = 281;
             this.label261.Text = "EQ8";
             // 
             // comboBox_reg371

@@ -46,7 +46,7 @@ namespace Microsoft.Samples.SerialTest
             this.comboBox_reg306.Location = new System.Drawing.Point(507, 30);
             this.comboBox_reg306.Name = "comboBox_reg306";
             this.comboBox_reg306.Size = new System.Drawing.Size(85, 23);
-            this.comboBox_reg306.TabIndex = REGISTRO_SENHA_DIGITADA;
+            this.comboBox_reg306.TabIndex = 192;
             this.comboBox_reg306.SelectedIndexChanged += new System.EventHandler(this.comboBox_reg306_SelectedIndexChanged);
             this.comboBox_reg306.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.comboBox_reg306_KeyPress);
             // 
@@ -87,7 +87,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.label237.AutoSize = true;
             this.label237.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label237.Location = new System.Drawing.Point(7, QTY_BYTES_PONTO_PC);
+            this.label237.Location = new System.Drawing.Point(7, 32);
             this.label237.Name = "label237";
             this.label237.Size = new System.Drawing.Size(44, 20);
             this.label237.TabIndex = 188;
@@ -209,7 +209,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_coil55.Location = new System.Drawing.Point(933, 465);
             this.button_coil55.Name = "button_coil55";
-            this.button_coil55.Size = new System.Drawing.Size(235, QTY_BYTES_PONTO_PC);
+            this.button_coil55.Size = new System.Drawing.Size(235, 32);
             this.button_coil55.TabIndex = 3820;
             this.button_coil55.Text = "Calibrar";
             this.button_coil55.UseVisualStyleBackColor = true;
@@ -297,7 +297,7 @@ namespace Microsoft.Samples.SerialTest
             this.label210.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label210.Location = new System.Drawing.Point(146, 19);
             this.label210.Name = "label210";
-            this.label210.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label210.Size = new System.Drawing.Size(32, 16);
             this.label210.TabIndex = 353;
             this.label210.Text = "Ano";
             // 
@@ -367,7 +367,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_coil48.Location = new System.Drawing.Point(471, 530);
             this.button_coil48.Name = "button_coil48";
-            this.button_coil48.Size = new System.Drawing.Size(235, QTY_BYTES_PONTO_PC);
+            this.button_coil48.Size = new System.Drawing.Size(235, 32);
             this.button_coil48.TabIndex = 457;
             this.button_coil48.Text = "Reset Remoto";
             this.button_coil48.UseVisualStyleBackColor = true;
@@ -469,7 +469,7 @@ namespace Microsoft.Samples.SerialTest
             // label229
             // 
             this.label229.AutoSize = true;
-            this.label229.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, 96);
+            this.label229.Location = new System.Drawing.Point(110, 96);
             this.label229.Name = "label229";
             this.label229.Size = new System.Drawing.Size(18, 18);
             this.label229.TabIndex = 329;
@@ -478,7 +478,7 @@ namespace Microsoft.Samples.SerialTest
             // label230
             // 
             this.label230.AutoSize = true;
-            this.label230.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, 68);
+            this.label230.Location = new System.Drawing.Point(110, 68);
             this.label230.Name = "label230";
             this.label230.Size = new System.Drawing.Size(18, 18);
             this.label230.TabIndex = 328;
@@ -487,7 +487,7 @@ namespace Microsoft.Samples.SerialTest
             // label231
             // 
             this.label231.AutoSize = true;
-            this.label231.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, QTY_BYTES_PONTO_EVENTOS);
+            this.label231.Location = new System.Drawing.Point(110, 40);
             this.label231.Name = "label231";
             this.label231.Size = new System.Drawing.Size(18, 18);
             this.label231.TabIndex = 327;
@@ -574,7 +574,7 @@ namespace Microsoft.Samples.SerialTest
             // label226
             // 
             this.label226.AutoSize = true;
-            this.label226.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, 96);
+            this.label226.Location = new System.Drawing.Point(110, 96);
             this.label226.Name = "label226";
             this.label226.Size = new System.Drawing.Size(18, 18);
             this.label226.TabIndex = 329;
@@ -583,7 +583,7 @@ namespace Microsoft.Samples.SerialTest
             // label227
             // 
             this.label227.AutoSize = true;
-            this.label227.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, 68);
+            this.label227.Location = new System.Drawing.Point(110, 68);
             this.label227.Name = "label227";
             this.label227.Size = new System.Drawing.Size(18, 18);
             this.label227.TabIndex = 328;
@@ -592,7 +592,7 @@ namespace Microsoft.Samples.SerialTest
             // label228
             // 
             this.label228.AutoSize = true;
-            this.label228.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, QTY_BYTES_PONTO_EVENTOS);
+            this.label228.Location = new System.Drawing.Point(110, 40);
             this.label228.Name = "label228";
             this.label228.Size = new System.Drawing.Size(18, 18);
             this.label228.TabIndex = 327;
@@ -702,7 +702,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.textBox_reg229.BackColor = System.Drawing.Color.WhiteSmoke;
             this.textBox_reg229.HideSelection = false;
-            this.textBox_reg229.Location = new System.Drawing.Point(30, INICIO_REGISTROS_NUMERO_SERIE);
+            this.textBox_reg229.Location = new System.Drawing.Point(30, 103);
             this.textBox_reg229.Name = "textBox_reg229";
             this.textBox_reg229.ReadOnly = true;
             this.textBox_reg229.Size = new System.Drawing.Size(68, 24);
@@ -1138,7 +1138,7 @@ namespace Microsoft.Samples.SerialTest
             this.label396.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label396.Location = new System.Drawing.Point(27, 23);
             this.label396.Name = "label396";
-            this.label396.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label396.Size = new System.Drawing.Size(32, 16);
             this.label396.TabIndex = 385;
             this.label396.Text = "Trip";
             // 
@@ -1180,7 +1180,7 @@ namespace Microsoft.Samples.SerialTest
             this.label166.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label166.Location = new System.Drawing.Point(24, 155);
             this.label166.Name = "label166";
-            this.label166.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label166.Size = new System.Drawing.Size(32, 16);
             this.label166.TabIndex = 415;
             this.label166.Text = "XB7";
             // 
@@ -1244,7 +1244,7 @@ namespace Microsoft.Samples.SerialTest
             this.label397.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label397.Location = new System.Drawing.Point(24, 133);
             this.label397.Name = "label397";
-            this.label397.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label397.Size = new System.Drawing.Size(32, 16);
             this.label397.TabIndex = 408;
             this.label397.Text = "XB6";
             // 
@@ -1254,7 +1254,7 @@ namespace Microsoft.Samples.SerialTest
             this.label398.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label398.Location = new System.Drawing.Point(23, 111);
             this.label398.Name = "label398";
-            this.label398.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label398.Size = new System.Drawing.Size(32, 16);
             this.label398.TabIndex = 404;
             this.label398.Text = "XB5";
             // 
@@ -1264,7 +1264,7 @@ namespace Microsoft.Samples.SerialTest
             this.label_medicoes_xb1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label_medicoes_xb1.Location = new System.Drawing.Point(23, 23);
             this.label_medicoes_xb1.Name = "label_medicoes_xb1";
-            this.label_medicoes_xb1.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label_medicoes_xb1.Size = new System.Drawing.Size(32, 16);
             this.label_medicoes_xb1.TabIndex = 401;
             this.label_medicoes_xb1.Text = "XB1";
             // 
@@ -1274,7 +1274,7 @@ namespace Microsoft.Samples.SerialTest
             this.label400.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label400.Location = new System.Drawing.Point(23, 89);
             this.label400.Name = "label400";
-            this.label400.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label400.Size = new System.Drawing.Size(32, 16);
             this.label400.TabIndex = 395;
             this.label400.Text = "XB4";
             // 
@@ -1284,7 +1284,7 @@ namespace Microsoft.Samples.SerialTest
             this.label_medicoes_xb2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label_medicoes_xb2.Location = new System.Drawing.Point(23, 45);
             this.label_medicoes_xb2.Name = "label_medicoes_xb2";
-            this.label_medicoes_xb2.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label_medicoes_xb2.Size = new System.Drawing.Size(32, 16);
             this.label_medicoes_xb2.TabIndex = 396;
             this.label_medicoes_xb2.Text = "XB2";
             // 
@@ -1294,7 +1294,7 @@ namespace Microsoft.Samples.SerialTest
             this.label_medicoes_xb3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label_medicoes_xb3.Location = new System.Drawing.Point(23, 67);
             this.label_medicoes_xb3.Name = "label_medicoes_xb3";
-            this.label_medicoes_xb3.Size = new System.Drawing.Size(QTY_BYTES_PONTO_PC, 16);
+            this.label_medicoes_xb3.Size = new System.Drawing.Size(32, 16);
             this.label_medicoes_xb3.TabIndex = 397;
             this.label_medicoes_xb3.Text = "XB3";
             // 
@@ -1366,7 +1366,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_coil31.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.checkBox_coil31.Location = new System.Drawing.Point(6, 201);
             this.checkBox_coil31.Name = "checkBox_coil31";
-            this.checkBox_coil31.Size = new System.Drawing.Size(INICIO_REGISTROS_TAG, 20);
+            this.checkBox_coil31.Size = new System.Drawing.Size(110, 20);
             this.checkBox_coil31.TabIndex = 467;
             this.checkBox_coil31.Text = "Fecha seguro";
             this.checkBox_coil31.UseVisualStyleBackColor = true;

@@ -25,21 +25,21 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg000.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg000.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg000.Name = "maskedTextBox_reg000";
-            this.maskedTextBox_reg000.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg000.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg000.TabIndex = 46;
             this.maskedTextBox_reg000.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg000_TypeValidationCompleted);
             this.maskedTextBox_reg000.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg000_KeyPress);
             this.maskedTextBox_reg004.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg004.Location = new System.Drawing.Point(138, 114);
             this.maskedTextBox_reg004.Name = "maskedTextBox_reg004";
-            this.maskedTextBox_reg004.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg004.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg004.TabIndex = 141;
             this.maskedTextBox_reg004.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg004_TypeValidationCompleted);
             this.maskedTextBox_reg004.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg004_KeyPress);
             this.maskedTextBox_reg001.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg001.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg001.Name = "maskedTextBox_reg001";
-            this.maskedTextBox_reg001.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg001.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg001.TabIndex = 472;
             this.maskedTextBox_reg001.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg001_TypeValidationCompleted);
             this.maskedTextBox_reg001.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg001_KeyPress);
@@ -53,7 +53,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg003.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg003.Location = new System.Drawing.Point(138, 90);
             this.maskedTextBox_reg003.Name = "maskedTextBox_reg003";
-            this.maskedTextBox_reg003.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg003.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg003.TabIndex = 46;
             this.maskedTextBox_reg003.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg003_TypeValidationCompleted);
             this.maskedTextBox_reg003.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg003_KeyPress);
@@ -67,7 +67,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg002.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg002.Location = new System.Drawing.Point(138, 66);
             this.maskedTextBox_reg002.Name = "maskedTextBox_reg002";
-            this.maskedTextBox_reg002.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg002.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg002.TabIndex = 46;
             this.maskedTextBox_reg002.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg002_TypeValidationCompleted);
             this.maskedTextBox_reg002.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg002_KeyPress);
@@ -113,7 +113,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg010.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg010.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg010.Name = "maskedTextBox_reg010";
-            this.maskedTextBox_reg010.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg010.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg010.TabIndex = 144;
             this.maskedTextBox_reg010.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg010_TypeValidationCompleted);
             this.maskedTextBox_reg010.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg010_KeyPress);
@@ -127,7 +127,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg009.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg009.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg009.Name = "maskedTextBox_reg009";
-            this.maskedTextBox_reg009.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg009.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg009.TabIndex = 141;
             this.maskedTextBox_reg009.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg009_TypeValidationCompleted);
             this.maskedTextBox_reg009.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg009_KeyPress);
@@ -159,7 +159,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg005.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg005.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg005.Name = "maskedTextBox_reg005";
-            this.maskedTextBox_reg005.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg005.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg005.TabIndex = 354;
             this.maskedTextBox_reg005.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg005_TypeValidationCompleted);
             this.maskedTextBox_reg005.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg005_KeyPress);
@@ -167,13 +167,13 @@ namespace Microsoft.Samples.SerialTest
             this.label16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label16.Location = new System.Drawing.Point(6, 21);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(INICIO_REGISTROS_TAG, 16);
+            this.label16.Size = new System.Drawing.Size(110, 16);
             this.label16.TabIndex = 353;
             this.label16.Text = "P06 = Tipo Close";
             this.maskedTextBox_reg006.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg006.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg006.Name = "maskedTextBox_reg006";
-            this.maskedTextBox_reg006.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg006.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg006.TabIndex = 352;
             this.maskedTextBox_reg006.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg006_TypeValidationCompleted);
             this.maskedTextBox_reg006.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg006_KeyPress);
@@ -210,7 +210,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg008.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg008.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg008.Name = "maskedTextBox_reg008";
-            this.maskedTextBox_reg008.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg008.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg008.TabIndex = 46;
             this.maskedTextBox_reg008.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg008_TypeValidationCompleted);
             this.maskedTextBox_reg008.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg008_KeyPress);
@@ -233,7 +233,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg007.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg007.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg007.Name = "maskedTextBox_reg007";
-            this.maskedTextBox_reg007.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg007.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg007.TabIndex = 352;
             this.maskedTextBox_reg007.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg007_TypeValidationCompleted);
             this.maskedTextBox_reg007.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg007_KeyPress);
@@ -294,7 +294,7 @@ namespace Microsoft.Samples.SerialTest
             "1 = Somente Sensível",
             "2 = Somente Insensível",
             "3 = Sensível e Insensível"});
-            this.comboBox_reg458.Location = new System.Drawing.Point(REGISTRO_SENHA_PROGRAMADA, 23);
+            this.comboBox_reg458.Location = new System.Drawing.Point(60, 23);
             this.comboBox_reg458.Name = "comboBox_reg458";
             this.comboBox_reg458.Size = new System.Drawing.Size(214, 26);
             this.comboBox_reg458.TabIndex = 598;
@@ -365,7 +365,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg044.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg044.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg044.Name = "maskedTextBox_reg044";
-            this.maskedTextBox_reg044.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg044.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg044.TabIndex = 144;
             this.maskedTextBox_reg044.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg044_TypeValidationCompleted);
             this.maskedTextBox_reg044.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg044_KeyPress);
@@ -379,7 +379,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg043.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg043.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg043.Name = "maskedTextBox_reg043";
-            this.maskedTextBox_reg043.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg043.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg043.TabIndex = 141;
             this.maskedTextBox_reg043.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg043_TypeValidationCompleted);
             this.maskedTextBox_reg043.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg043_KeyPress);
@@ -418,7 +418,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg040.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg040.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg040.Name = "maskedTextBox_reg040";
-            this.maskedTextBox_reg040.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg040.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg040.TabIndex = 144;
             this.maskedTextBox_reg040.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg040_TypeValidationCompleted);
             this.maskedTextBox_reg040.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg040_KeyPress);
@@ -432,7 +432,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg039.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg039.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg039.Name = "maskedTextBox_reg039";
-            this.maskedTextBox_reg039.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg039.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg039.TabIndex = 141;
             this.maskedTextBox_reg039.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg039_TypeValidationCompleted);
             this.maskedTextBox_reg039.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg039_KeyPress);
@@ -505,21 +505,21 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg028.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg028.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg028.Name = "maskedTextBox_reg028";
-            this.maskedTextBox_reg028.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg028.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg028.TabIndex = 46;
             this.maskedTextBox_reg028.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg028_TypeValidationCompleted);
             this.maskedTextBox_reg028.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg028_KeyPress);
             this.maskedTextBox_reg032.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg032.Location = new System.Drawing.Point(138, 114);
             this.maskedTextBox_reg032.Name = "maskedTextBox_reg032";
-            this.maskedTextBox_reg032.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg032.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg032.TabIndex = 141;
             this.maskedTextBox_reg032.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg032_TypeValidationCompleted);
             this.maskedTextBox_reg032.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg032_KeyPress);
             this.maskedTextBox_reg029.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg029.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg029.Name = "maskedTextBox_reg029";
-            this.maskedTextBox_reg029.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg029.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg029.TabIndex = 472;
             this.maskedTextBox_reg029.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg029_TypeValidationCompleted);
             this.maskedTextBox_reg029.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg029_KeyPress);
@@ -533,7 +533,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg031.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg031.Location = new System.Drawing.Point(138, 90);
             this.maskedTextBox_reg031.Name = "maskedTextBox_reg031";
-            this.maskedTextBox_reg031.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg031.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg031.TabIndex = 46;
             this.maskedTextBox_reg031.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg031_TypeValidationCompleted);
             this.maskedTextBox_reg031.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg031_KeyPress);
@@ -547,7 +547,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg030.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg030.Location = new System.Drawing.Point(138, 66);
             this.maskedTextBox_reg030.Name = "maskedTextBox_reg030";
-            this.maskedTextBox_reg030.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg030.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg030.TabIndex = 46;
             this.maskedTextBox_reg030.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg030_TypeValidationCompleted);
             this.maskedTextBox_reg030.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg030_KeyPress);
@@ -593,7 +593,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg038.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg038.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg038.Name = "maskedTextBox_reg038";
-            this.maskedTextBox_reg038.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg038.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg038.TabIndex = 144;
             this.maskedTextBox_reg038.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg038_TypeValidationCompleted);
             this.maskedTextBox_reg038.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg038_KeyPress);
@@ -607,7 +607,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg037.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg037.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg037.Name = "maskedTextBox_reg037";
-            this.maskedTextBox_reg037.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg037.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg037.TabIndex = 141;
             this.maskedTextBox_reg037.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg037_TypeValidationCompleted);
             this.maskedTextBox_reg037.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg037_KeyPress);
@@ -639,7 +639,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg033.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg033.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg033.Name = "maskedTextBox_reg033";
-            this.maskedTextBox_reg033.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg033.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg033.TabIndex = 354;
             this.maskedTextBox_reg033.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg033_TypeValidationCompleted);
             this.maskedTextBox_reg033.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg033_KeyPress);
@@ -647,13 +647,13 @@ namespace Microsoft.Samples.SerialTest
             this.label138.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label138.Location = new System.Drawing.Point(6, 21);
             this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(INICIO_REGISTROS_TAG, 16);
+            this.label138.Size = new System.Drawing.Size(110, 16);
             this.label138.TabIndex = 353;
             this.label138.Text = "P34 = Tipo Close";
             this.maskedTextBox_reg034.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg034.Location = new System.Drawing.Point(138, 42);
             this.maskedTextBox_reg034.Name = "maskedTextBox_reg034";
-            this.maskedTextBox_reg034.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg034.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg034.TabIndex = 352;
             this.maskedTextBox_reg034.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg034_TypeValidationCompleted);
             this.maskedTextBox_reg034.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg034_KeyPress);
@@ -690,7 +690,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg036.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg036.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg036.Name = "maskedTextBox_reg036";
-            this.maskedTextBox_reg036.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg036.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg036.TabIndex = 46;
             this.maskedTextBox_reg036.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg036_TypeValidationCompleted);
             this.maskedTextBox_reg036.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg036_KeyPress);
@@ -713,7 +713,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_reg035.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.maskedTextBox_reg035.Location = new System.Drawing.Point(138, 18);
             this.maskedTextBox_reg035.Name = "maskedTextBox_reg035";
-            this.maskedTextBox_reg035.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 22);
+            this.maskedTextBox_reg035.Size = new System.Drawing.Size(60, 22);
             this.maskedTextBox_reg035.TabIndex = 352;
             this.maskedTextBox_reg035.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_reg035_TypeValidationCompleted);
             this.maskedTextBox_reg035.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_reg035_KeyPress);
@@ -835,7 +835,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_rapida_pump.CheckedChanged += new System.EventHandler(this.checkBox_rapida_pump_CheckedChanged);
             this.label467.AutoSize = true;
             this.label467.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label467.Location = new System.Drawing.Point(INICIO_REGISTROS_TAG, 48);
+            this.label467.Location = new System.Drawing.Point(110, 48);
             this.label467.Name = "label467";
             this.label467.Size = new System.Drawing.Size(105, 16);
             this.label467.TabIndex = 599;

@@ -101,7 +101,7 @@ namespace Microsoft.Samples.SerialTest
 			this.button_ler_medidas_sinalizacoes.Location = new System.Drawing.Point(545, 4);
 			this.button_ler_medidas_sinalizacoes.Name = "button_ler_medidas_sinalizacoes";
 			this.button_ler_medidas_sinalizacoes.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.button_ler_medidas_sinalizacoes.Size = new System.Drawing.Size(242, QTY_BYTES_PONTO_PC);
+			this.button_ler_medidas_sinalizacoes.Size = new System.Drawing.Size(242, 32);
 			this.button_ler_medidas_sinalizacoes.TabIndex = 456;
 			this.button_ler_medidas_sinalizacoes.Text = "Ler medidas e sinalizações  <>";
 			this.button_ler_medidas_sinalizacoes.UseVisualStyleBackColor = false;
@@ -221,7 +221,7 @@ namespace Microsoft.Samples.SerialTest
 			this.textBox_reg190.Location = new System.Drawing.Point(141, 37);
 			this.textBox_reg190.Name = "textBox_reg190";
 			this.textBox_reg190.ReadOnly = true;
-			this.textBox_reg190.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 24);
+			this.textBox_reg190.Size = new System.Drawing.Size(60, 24);
 			this.textBox_reg190.TabIndex = 5;
 			// 
 			// label389
@@ -241,7 +241,7 @@ namespace Microsoft.Samples.SerialTest
 			this.textBox_reg189.Location = new System.Drawing.Point(75, 37);
 			this.textBox_reg189.Name = "textBox_reg189";
 			this.textBox_reg189.ReadOnly = true;
-			this.textBox_reg189.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 24);
+			this.textBox_reg189.Size = new System.Drawing.Size(60, 24);
 			this.textBox_reg189.TabIndex = 3;
 			// 
 			// label388
@@ -261,14 +261,14 @@ namespace Microsoft.Samples.SerialTest
 			this.textBox_reg188.Location = new System.Drawing.Point(9, 37);
 			this.textBox_reg188.Name = "textBox_reg188";
 			this.textBox_reg188.ReadOnly = true;
-			this.textBox_reg188.Size = new System.Drawing.Size(REGISTRO_SENHA_PROGRAMADA, 24);
+			this.textBox_reg188.Size = new System.Drawing.Size(60, 24);
 			this.textBox_reg188.TabIndex = 1;
 			// 
 			// label368
 			// 
 			this.label368.AutoSize = true;
 			this.label368.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label368.Location = new System.Drawing.Point(QTY_BYTES_PONTO_PC, 18);
+			this.label368.Location = new System.Drawing.Point(32, 18);
 			this.label368.Name = "label368";
 			this.label368.Size = new System.Drawing.Size(17, 16);
 			this.label368.TabIndex = 0;
@@ -333,7 +333,7 @@ namespace Microsoft.Samples.SerialTest
 			this.label362.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label362.Location = new System.Drawing.Point(6, 42);
 			this.label362.Name = "label362";
-			this.label362.Size = new System.Drawing.Size(INICIO_REGISTROS_NUMERO_SERIE, 16);
+			this.label362.Size = new System.Drawing.Size(103, 16);
 			this.label362.TabIndex = 271;
 			this.label362.Text = "Tensão Modulo";
 			// 
@@ -749,7 +749,7 @@ namespace Microsoft.Samples.SerialTest
 			// 
 			this.label357.AutoSize = true;
 			this.label357.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label357.Location = new System.Drawing.Point(6, INICIO_REGISTROS_TAG);
+			this.label357.Location = new System.Drawing.Point(6, 110);
 			this.label357.Name = "label357";
 			this.label357.Size = new System.Drawing.Size(113, 16);
 			this.label357.TabIndex = 378;
@@ -955,9 +955,9 @@ namespace Microsoft.Samples.SerialTest
 			this.label_V_Media_Modulo.AutoSize = true;
 			this.label_V_Media_Modulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label_V_Media_Modulo.ForeColor = System.Drawing.Color.Black;
-			this.label_V_Media_Modulo.Location = new System.Drawing.Point(810, REGISTRO_SENHA_PROGRAMADA);
+			this.label_V_Media_Modulo.Location = new System.Drawing.Point(810, 60);
 			this.label_V_Media_Modulo.Name = "label_V_Media_Modulo";
-			this.label_V_Media_Modulo.Size = new System.Drawing.Size(68, QTY_BYTES_PONTO_EVENTOS);
+			this.label_V_Media_Modulo.Size = new System.Drawing.Size(68, 40);
 			this.label_V_Media_Modulo.TabIndex = 641;
 			this.label_V_Media_Modulo.Text = "I média\r\nModulo";
 			// 
@@ -988,9 +988,9 @@ namespace Microsoft.Samples.SerialTest
 			this.label_V_Media_Angulo.AutoSize = true;
 			this.label_V_Media_Angulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label_V_Media_Angulo.ForeColor = System.Drawing.Color.Black;
-			this.label_V_Media_Angulo.Location = new System.Drawing.Point(884, REGISTRO_SENHA_PROGRAMADA);
+			this.label_V_Media_Angulo.Location = new System.Drawing.Point(884, 60);
 			this.label_V_Media_Angulo.Name = "label_V_Media_Angulo";
-			this.label_V_Media_Angulo.Size = new System.Drawing.Size(68, QTY_BYTES_PONTO_EVENTOS);
+			this.label_V_Media_Angulo.Size = new System.Drawing.Size(68, 40);
 			this.label_V_Media_Angulo.TabIndex = 640;
 			this.label_V_Media_Angulo.Text = "I média\r\nAngulo";
 			// 
@@ -1099,9 +1099,9 @@ namespace Microsoft.Samples.SerialTest
 			this.label_I_Media_Angulo.AutoSize = true;
 			this.label_I_Media_Angulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label_I_Media_Angulo.ForeColor = System.Drawing.Color.Black;
-			this.label_I_Media_Angulo.Location = new System.Drawing.Point(740, REGISTRO_SENHA_PROGRAMADA);
+			this.label_I_Media_Angulo.Location = new System.Drawing.Point(740, 60);
 			this.label_I_Media_Angulo.Name = "label_I_Media_Angulo";
-			this.label_I_Media_Angulo.Size = new System.Drawing.Size(74, QTY_BYTES_PONTO_EVENTOS);
+			this.label_I_Media_Angulo.Size = new System.Drawing.Size(74, 40);
 			this.label_I_Media_Angulo.TabIndex = 636;
 			this.label_I_Media_Angulo.Text = "V média\r\nAngulo";
 			// 
@@ -1153,9 +1153,9 @@ namespace Microsoft.Samples.SerialTest
 			this.label_I_Media_Modulo.AutoSize = true;
 			this.label_I_Media_Modulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label_I_Media_Modulo.ForeColor = System.Drawing.Color.Black;
-			this.label_I_Media_Modulo.Location = new System.Drawing.Point(669, REGISTRO_SENHA_PROGRAMADA);
+			this.label_I_Media_Modulo.Location = new System.Drawing.Point(669, 60);
 			this.label_I_Media_Modulo.Name = "label_I_Media_Modulo";
-			this.label_I_Media_Modulo.Size = new System.Drawing.Size(74, QTY_BYTES_PONTO_EVENTOS);
+			this.label_I_Media_Modulo.Size = new System.Drawing.Size(74, 40);
 			this.label_I_Media_Modulo.TabIndex = 635;
 			this.label_I_Media_Modulo.Text = "V média\r\nModulo";
 			// 

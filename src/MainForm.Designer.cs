@@ -542,7 +542,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button2.BackColor = System.Drawing.SystemColors.Window;
             this.button2.Location = new System.Drawing.Point(528, 432);
             this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(INICIO_REGISTROS_NUMERO_SERIE, 41);
+            this.button2.Size = new System.Drawing.Size(103, 41);
             this.button2.TabIndex = 9;
             this.button2.Text = "Não Aceito";
             this.button2.UseVisualStyleBackColor = false;
@@ -566,7 +566,7 @@ namespace Microsoft.Samples.SerialTest {
             this.button1.BackColor = System.Drawing.SystemColors.Window;
             this.button1.Location = new System.Drawing.Point(307, 432);
             this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(INICIO_REGISTROS_NUMERO_SERIE, 41);
+            this.button1.Size = new System.Drawing.Size(103, 41);
             this.button1.TabIndex = 6;
             this.button1.Text = "Aceito";
             this.button1.UseVisualStyleBackColor = false;
@@ -745,7 +745,7 @@ namespace Microsoft.Samples.SerialTest {
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label1.Location = new System.Drawing.Point(6, 13);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(261, QTY_BYTES_PONTO_PC);
+            this.label1.Size = new System.Drawing.Size(261, 32);
             this.label1.TabIndex = 1;
             this.label1.Text = "F01 = Corrente de instantâneo de fase I>>F\r\n\r\n";
             // 
@@ -964,7 +964,7 @@ namespace Microsoft.Samples.SerialTest {
             this.label31.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label31.Location = new System.Drawing.Point(492, 367);
             this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(340, QTY_BYTES_PONTO_PC);
+            this.label31.Size = new System.Drawing.Size(340, 32);
             this.label31.TabIndex = 73;
             this.label31.Text = "F56 = Deslocamento da curva inversa de fase durante o\r\n          3o religamento";
             // 
@@ -983,7 +983,7 @@ namespace Microsoft.Samples.SerialTest {
             this.label30.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label30.Location = new System.Drawing.Point(492, 327);
             this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(340, QTY_BYTES_PONTO_PC);
+            this.label30.Size = new System.Drawing.Size(340, 32);
             this.label30.TabIndex = 71;
             this.label30.Text = "F55 = Deslocamento da curva inversa de fase durante o\r\n          2o religamento";
             // 
@@ -1011,7 +1011,7 @@ namespace Microsoft.Samples.SerialTest {
             this.label27.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label27.Location = new System.Drawing.Point(492, 287);
             this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(340, QTY_BYTES_PONTO_PC);
+            this.label27.Size = new System.Drawing.Size(340, 32);
             this.label27.TabIndex = 68;
             this.label27.Text = "F54 = Deslocamento da curva inversa de fase durante o\r\n          1o religamento";
             // 
@@ -1070,7 +1070,7 @@ namespace Microsoft.Samples.SerialTest {
             this.maskedTextBox024.Location = new System.Drawing.Point(360, 364);
             this.maskedTextBox024.Name = "maskedTextBox024";
             this.maskedTextBox024.Size = new System.Drawing.Size(76, 22);
-            this.maskedTextBox024.TabIndex = REGISTRO_SENHA_PROGRAMADA;
+            this.maskedTextBox024.TabIndex = 60;
             // 
             // label36
             // 
@@ -1165,7 +1165,7 @@ namespace Microsoft.Samples.SerialTest {
             this.maskedTextBox013.Location = new System.Drawing.Point(360, 94);
             this.maskedTextBox013.Name = "maskedTextBox013";
             this.maskedTextBox013.Size = new System.Drawing.Size(76, 22);
-            this.maskedTextBox013.TabIndex = QTY_BYTES_PONTO_EVENTOS;
+            this.maskedTextBox013.TabIndex = 40;
             // 
             // label12
             // 
@@ -1202,7 +1202,7 @@ namespace Microsoft.Samples.SerialTest {
             this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label7.Location = new System.Drawing.Point(6, 193);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(318, QTY_BYTES_PONTO_PC);
+            this.label7.Size = new System.Drawing.Size(318, 32);
             this.label7.TabIndex = 31;
             this.label7.Text = "F08 = Corrente de partida temporizado de neutro I>N\r\n\r\n";
             // 
@@ -1212,7 +1212,7 @@ namespace Microsoft.Samples.SerialTest {
             this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label8.Location = new System.Drawing.Point(6, 13);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(312, QTY_BYTES_PONTO_PC);
+            this.label8.Size = new System.Drawing.Size(312, 32);
             this.label8.TabIndex = 28;
             this.label8.Text = "F05 = Corrente de partida temporizado de fase - I>F\r\n\r\n";
             // 
@@ -1241,7 +1241,7 @@ namespace Microsoft.Samples.SerialTest {
             this.maskedTextBox009.Location = new System.Drawing.Point(360, 38);
             this.maskedTextBox009.Name = "maskedTextBox009";
             this.maskedTextBox009.Size = new System.Drawing.Size(76, 22);
-            this.maskedTextBox009.TabIndex = QTY_BYTES_PONTO_PC;
+            this.maskedTextBox009.TabIndex = 32;
             // 
             // TabPage5
             // 
