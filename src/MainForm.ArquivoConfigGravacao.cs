@@ -69,9 +69,7 @@ namespace Microsoft.Samples.SerialTest
                 
                 //REGISTRO 29, REGISTROS 1 AO 4
                 indice_do_atributo = 555;
-                // The byte count comes from QTY_BYTES_PONTO_PC, so changing that constant changes
-                // the file layout after this point.
-                for (int aux = 0; aux < QTY_BYTES_PONTO_PC; aux++) w_p.Write(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + aux]);
+                for (int aux = 0; aux < 32; aux++) w_p.Write(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + aux]);
 
                 //REGISTRO 49
                 indice_do_atributo = 1030;

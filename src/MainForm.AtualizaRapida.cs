@@ -30,9 +30,9 @@ namespace Microsoft.Samples.SerialTest
             // fim is 11, so this loop writes 12 bytes (i from 0 to 11).
             for (i = 0; i <= fim; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)(maskedTextBox_reg285.Text)[i];
             // The loop continues from wherever the copy stopped and pads the rest of the field
-            // with QTY_BYTES_PONTO_PC. With 5 typed characters, bytes 5..11 are padded. With 13 or
+            // with spaces. With 5 typed characters, bytes 5..11 are padded. With 13 or
             // more characters, i is already 12, so nothing is padded.
-            for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = QTY_BYTES_PONTO_PC;
+            for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
             // Rebuilds the box text from the stored bytes so the display matches what will be
             // sent, padding included. It always shows exactly 12 characters.
             maskedTextBox_reg285.Text = (Convert.ToChar(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 0])).ToString() +
@@ -87,8 +87,8 @@ namespace Microsoft.Samples.SerialTest
             // Copies the typed characters into the field whose offset is held in
             // registro_atributo[2062]. Text longer than 12 characters writes 12 bytes.
             for (i = 0; i <= fim; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)(maskedTextBox_reg286.Text)[i];
-            // Pads the unused tail of the 12-byte field with QTY_BYTES_PONTO_PC.
-            for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = QTY_BYTES_PONTO_PC;
+            // Pads the unused tail of the 12-byte field with spaces.
+            for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
             // Shows the stored 12 bytes back in the box so the user sees the padded value.
             maskedTextBox_reg286.Text = (Convert.ToChar(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 0])).ToString() +
                  (Convert.ToChar(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1])).ToString() +
@@ -755,9 +755,7 @@ namespace Microsoft.Samples.SerialTest
                 maskedTextBox_rapida_set2_td.ReadOnly = false;
                 checkBox_rapida_set2_td_infinite.Checked = false;
 
-                // The register index for this field comes from the QTY_BYTES_PONTO_PC constant,
-                // not a literal number.
-                indice_do_atributo = QTY_BYTES_PONTO_PC;
+                indice_do_atributo = 32;
                 auxiliar = programacao_reg[indice_do_atributo * 2 + 1] * 256 + programacao_reg[indice_do_atributo * 2 + 2];
                 auxiliar /= 256f;
                 auxiliar /= (Convert.ToDouble(comboBox_rapida_ctratio.Text));
@@ -769,7 +767,7 @@ namespace Microsoft.Samples.SerialTest
             }
             else if (comboBox_rapida_set2_tripmode.SelectedIndex == 1)
             {
-                indice_do_atributo = QTY_BYTES_PONTO_PC;
+                indice_do_atributo = 32;
                 auxiliar = programacao_reg[indice_do_atributo * 2 + 1] * 256 + programacao_reg[indice_do_atributo * 2 + 2];
                 auxiliar /= 256f;
                 auxiliar /= (Convert.ToDouble(comboBox_rapida_ctratio.Text));

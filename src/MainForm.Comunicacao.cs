@@ -115,9 +115,8 @@ namespace Microsoft.Samples.SerialTest
 			}
 
 
-			// This loop is bounded by QTY_BYTES_PONTO_PC (32) rather than a day count; the stored
-			// day is pos + 1, so days count from 1.
-			for (pos = 0; pos < QTY_BYTES_PONTO_PC; pos++)
+			// The stored day is pos + 1, so days count from 1.
+			for (pos = 0; pos < 32; pos++)
 			{
 				i = pos * 2;
 
@@ -162,10 +161,10 @@ namespace Microsoft.Samples.SerialTest
 				}
 			}
 
-			// What remains in min is below one hour; REGISTRO_SENHA_PROGRAMADA is 60 and serves as
-			// the divisor. Example: 754 gives 12 in buffer_rel[4] and 34 in buffer_rel[5].
-			buffer_rel[4] = (byte)(min / REGISTRO_SENHA_PROGRAMADA);
-			buffer_rel[5] = (byte)(min - (buffer_rel[4] * REGISTRO_SENHA_PROGRAMADA));
+			// What remains in min is below one hour. Example: 754 gives 12 in buffer_rel[4] and 34
+			// in buffer_rel[5].
+			buffer_rel[4] = (byte)(min / 60);
+			buffer_rel[5] = (byte)(min - (buffer_rel[4] * 60));
 			// Milliseconds are split into decimal digits, one per byte. Example: 587 gives 5, 8
 			// and 7.
 			buffer_rel[6] = (byte)(mseg / 100);
@@ -189,7 +188,6 @@ namespace Microsoft.Samples.SerialTest
 		public const int QTY_BYTES_PONTO_EVENTOS = 40;
 		public const int QUANTIDADE_PONTOS_EVENTOS_1460_8 = 384;
 		public const int QUANTIDADE_PONTOS_PC_1460_8 = 960;
-		public const int FRAC_8_IN = 23;
 		public const int _BYTE = 2;
 		public const int _DIV_TXT = 4;
 		public const int RTP_INDICE = 521;

@@ -459,12 +459,12 @@ namespace Microsoft.Samples.SerialTest
                     normaliza_angulo_2(ptr_buffer);
                     break;
                 case 6:
-                    // Packs the value into one byte: the quotient by NO_MULT goes in the upper
+                    // Packs the value into one byte: the quotient by 10 goes in the upper
                     // nibble and the remainder in the lower nibble. The second byte of the pair is
                     // always cleared.
                     temp_float = (float)temp_double;
                     convert_data_to_string1(temp_float);
-                    programacao_reg[ptr_buffer] = (byte)((((byte)(temp_double / NO_MULT) << 4) + (byte)(temp_double % NO_MULT)));
+                    programacao_reg[ptr_buffer] = (byte)((((byte)(temp_double / 10) << 4) + (byte)(temp_double % 10)));
                     programacao_reg[ptr_buffer + 1] = (byte)0;
                     break;
                 case 5:
@@ -618,13 +618,13 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// One byte holds the value divided by NO_MULT. The byte is always written. The redisplay
+        /// One byte holds the value divided by 10. The byte is always written. The redisplay
         /// only happens when the old byte times 10 differs from the entry by more than 0.1.
         /// </summary>
         private void normaliza_valor_int_8_10(int ptr_buffer)
         {
             temp_float = (float)(programacao_reg[ptr_buffer]) * 10;
-            programacao_reg[ptr_buffer] = (byte)(temp_double / NO_MULT);
+            programacao_reg[ptr_buffer] = (byte)(temp_double / 10);
             if ((temp_float - temp_double > 0.1) || (temp_double - temp_float > 0.1))
             {
                 temp_float = (float)programacao_reg[ptr_buffer];
@@ -712,7 +712,7 @@ namespace Microsoft.Samples.SerialTest
 
         }
         /// <summary>
-        /// Clock and bank fields are packed per byte, with the NO_MULT quotient in the upper nibble
+        /// Clock and bank fields are packed per byte, with the quotient by 10 in the upper nibble
         /// and the remainder in the lower. flag_Hi selects the first byte and flag_Low the second.
         /// Each flag is cleared once used, so one call writes each half at most once.
         /// </summary>
@@ -723,14 +723,14 @@ namespace Microsoft.Samples.SerialTest
                 flag_Hi = false;
                 temp_float = (float)temp_double;
                 convert_data_to_string_Hi(temp_float);
-                programacao_reg[ptr_buffer] = (byte)(((byte)(temp_double / NO_MULT) << 4) + (byte)(temp_double % NO_MULT));
+                programacao_reg[ptr_buffer] = (byte)(((byte)(temp_double / 10) << 4) + (byte)(temp_double % 10));
             }
             if (flag_Low == true)
             {
                 flag_Low = false;
                 temp_float2 = (float)temp_double;
                 convert_data_to_string_Low(temp_float2);
-                programacao_reg[ptr_buffer + 1] = (byte)(((byte)(temp_double / NO_MULT) << 4) + (byte)(temp_double % NO_MULT));
+                programacao_reg[ptr_buffer + 1] = (byte)(((byte)(temp_double / 10) << 4) + (byte)(temp_double % 10));
             }
         }
         /// <summary>

@@ -57,9 +57,7 @@ namespace Microsoft.Samples.SerialTest
                 ajusta_multiplicador_tipo();
                 maskedTextBox_reg006.Text = tmp_string;
 
-                // The attribute index comes from QTY_BYTES_PONTO_EVENTOS, inside a run that
-                // otherwise steps by 5. Changing that constant moves which attribute fills reg007.
-                indice_do_atributo = QTY_BYTES_PONTO_EVENTOS;
+                indice_do_atributo = 40;
                 ajusta_multiplicador_tipo();
                 maskedTextBox_reg007.Text = tmp_string;
 
@@ -75,9 +73,7 @@ namespace Microsoft.Samples.SerialTest
                 ajusta_multiplicador_tipo();
                 maskedTextBox_reg010.Text = tmp_string;
 
-                // The attribute index comes from REGISTRO_SENHA_PROGRAMADA. Changing that constant
-                // changes what reg011 and temp_float_reg011 hold.
-                indice_do_atributo = REGISTRO_SENHA_PROGRAMADA;
+                indice_do_atributo = 60;
                 ajusta_multiplicador_tipo();
                 maskedTextBox_reg011.Text = tmp_string;
                 // temp_float is overwritten by the next attribute, so this value is kept
@@ -126,9 +122,7 @@ namespace Microsoft.Samples.SerialTest
                 ajusta_multiplicador_tipo();
                 mostra_combo_faixa(comboBox_reg020);
 
-                // The attribute index comes from INICIO_REGISTROS_TAG. Changing that constant
-                // changes what reg021 shows.
-                indice_do_atributo = INICIO_REGISTROS_TAG;
+                indice_do_atributo = 110;
                 ajusta_multiplicador_tipo();
                 maskedTextBox_reg021.Text = tmp_string;
 
@@ -422,9 +416,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     checkBox_reg078_4.CheckState = CheckState.Unchecked;
 
-                // The mask for box 5 is the value of QTY_BYTES_PONTO_PC, not a literal. Changing
-                // that constant changes which bit this box follows.
-                if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & QTY_BYTES_PONTO_PC) == QTY_BYTES_PONTO_PC)
+                if ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
                     checkBox_reg078_5.CheckState = CheckState.Checked;
                 else
                     checkBox_reg078_5.CheckState = CheckState.Unchecked;

@@ -173,7 +173,7 @@ namespace Microsoft.Samples.SerialTest
         {
             indice_do_atributo = 2060;
             for (int i = 0; i < 12; i++)
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (i < caixa.TextLength) ? (byte)caixa.Text[i] : (byte)QTY_BYTES_PONTO_PC;
+                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (i < caixa.TextLength) ? (byte)caixa.Text[i] : (byte)' ';
             caixa.Text = le_texto_programacao(12);
         }
 

@@ -758,10 +758,7 @@ namespace Microsoft.Samples.SerialTest
         private void maskedTextBox_reg007_TypeValidationCompleted(System.Object sender,
             System.Windows.Forms.TypeValidationEventArgs e)
         {
-            // This register uses a named constant as its attribute base in place of a literal; the
-            // range lookup depends on that constant's value matching this register's block in
-            // registro_atributo.
-            indice_do_atributo = QTY_BYTES_PONTO_EVENTOS;
+            indice_do_atributo = 40;
             try
             {
                 temp_double = Convert.ToDouble(maskedTextBox_reg007.Text);
@@ -909,9 +906,7 @@ namespace Microsoft.Samples.SerialTest
         private void maskedTextBox_reg011_TypeValidationCompleted(System.Object sender,
             System.Windows.Forms.TypeValidationEventArgs e)
         {
-            // As with reg007, the base comes from a named constant, so changing
-            // REGISTRO_SENHA_PROGRAMADA also moves where this register's limits are read from.
-            indice_do_atributo = REGISTRO_SENHA_PROGRAMADA;
+            indice_do_atributo = 60;
             try
             {
                 temp_double = Convert.ToDouble(maskedTextBox_reg011.Text);
@@ -1001,10 +996,10 @@ namespace Microsoft.Samples.SerialTest
 
                     if (registro_atributo[indice_do_atributo + 4] != NO_MULT) divide_multiplicador();
 
-                    // The Hi half is checked against the fixed range 0..FRAC_8_IN rather than the
+                    // The Hi half is checked against the fixed range 0..23 rather than the
                     // per-register table, so seleciona_127_220 has no effect on it.
                     if (temp_double < 0
-                        || temp_double > FRAC_8_IN)
+                        || temp_double > 23)
                         maskedTextBox_reg013_Hi_erro();
                     else
                     {

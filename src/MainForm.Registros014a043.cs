@@ -42,10 +42,10 @@ namespace Microsoft.Samples.SerialTest
 
                         divide_multiplicador();										// devolve temp_double no já dividido pelo multiplicador			
 
-                    // The Hi part is checked against a fixed range of 0 to FRAC_8_IN after the
+                    // The Hi part is checked against a fixed range of 0 to 23 after the
                     // multiplier is removed, not against the per-field limits in
                     // registro_atributo.
-                    if ((temp_double < 0) || (temp_double > FRAC_8_IN))
+                    if ((temp_double < 0) || (temp_double > 23))
 
                         maskedTextBox_reg014_Hi_erro();
 
@@ -262,7 +262,7 @@ namespace Microsoft.Samples.SerialTest
 
                         divide_multiplicador();										// devolve temp_double no já dividido pelo multiplicador			
 
-                    if ((temp_double < 0) || (temp_double > FRAC_8_IN))
+                    if ((temp_double < 0) || (temp_double > 23))
 
                         maskedTextBox_reg017_Hi_erro();
 
@@ -364,7 +364,7 @@ namespace Microsoft.Samples.SerialTest
 
                         divide_multiplicador();										// devolve temp_double no já dividido pelo multiplicador			
 
-                    if ((temp_double < 0) || (temp_double > FRAC_8_IN))
+                    if ((temp_double < 0) || (temp_double > 23))
 
                         maskedTextBox_reg018_Hi_erro();
 
@@ -488,13 +488,9 @@ namespace Microsoft.Samples.SerialTest
             }
         }
 
-        /// <summary>
-        /// This field's attribute block starts at INICIO_REGISTROS_TAG rather than a fixed number,
-        /// so moving that constant moves the limits and multiplier read here.
-        /// </summary>
         private void maskedTextBox_reg021_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
 
-        {	int i = INICIO_REGISTROS_TAG;
+        {	int i = 110;
 
             indice_do_atributo = (byte)i;
 
@@ -1315,7 +1311,7 @@ namespace Microsoft.Samples.SerialTest
 
                         divide_multiplicador();										// devolve temp_double no já dividido pelo multiplicador			
 
-                    if ((temp_double < 0) || (temp_double > FRAC_8_IN))
+                    if ((temp_double < 0) || (temp_double > 23))
 
                         maskedTextBox_reg041_Hi_erro();
 
@@ -1412,7 +1408,7 @@ namespace Microsoft.Samples.SerialTest
 
                         divide_multiplicador();										// devolve temp_double no já dividido pelo multiplicador			
 
-                    if ((temp_double < 0) || (temp_double > FRAC_8_IN))
+                    if ((temp_double < 0) || (temp_double > 23))
 
                         maskedTextBox_reg042_Hi_erro();
 

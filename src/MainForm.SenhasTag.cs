@@ -17,21 +17,21 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 555;
             int i, qty_caract;
 
-            // If the text is longer than QTY_BYTES_PONTO_PC, the copy is capped. Otherwise the
+            // If the text is longer than the 32-byte tag area, the copy is capped. Otherwise the
             // loop below copies TextLength characters, because it runs up to and including
             // qty_caract.
-            if (maskedTextBox_Tag.TextLength > QTY_BYTES_PONTO_PC)
-                qty_caract = QTY_BYTES_PONTO_PC - 1;
+            if (maskedTextBox_Tag.TextLength > 32)
+                qty_caract = 31;
             else
                 qty_caract = maskedTextBox_Tag.TextLength - 1;
 
             for (i = 0; i <= qty_caract; i++)
                 programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)maskedTextBox_Tag.Text[i];
 
-            // Every slot after the typed text is filled with the value QTY_BYTES_PONTO_PC, so no
-            // bytes from an earlier tag are left behind.
-            for (; i < QTY_BYTES_PONTO_PC; i++)
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = QTY_BYTES_PONTO_PC;
+            // Every slot after the typed text is filled with a space, so no bytes from an earlier
+            // tag are left behind.
+            for (; i < 32; i++)
+                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
 
             // Rebuilds the field from 32 consecutive bytes, so the box shows the padding as well
             // as the typed characters.
@@ -126,15 +126,15 @@ namespace Microsoft.Samples.SerialTest
                 out_1[4] = 0x00;
                 // 16 registers are 32 data bytes.
                 out_1[5] = (Byte)16;
-                out_1[6] = (Byte)QTY_BYTES_PONTO_PC;
+                out_1[6] = 32;
             }
-            // A tag whose first byte is 0x00 is treated as empty. Every slot is then sent as the
-            // padding value QTY_BYTES_PONTO_PC.
+            // A tag whose first byte is 0x00 is treated as empty. Every slot is then sent as a
+            // space.
             if (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] == 0x00)
-                for (i = 0; i < QTY_BYTES_PONTO_PC; i++)
-                    out_1[i + 7] = (Byte)QTY_BYTES_PONTO_PC;
+                for (i = 0; i < 32; i++)
+                    out_1[i + 7] = (Byte)' ';
             else
-                for (i = 0; i < QTY_BYTES_PONTO_PC; i++)
+                for (i = 0; i < 32; i++)
                 {
                     out_1[i + 7] = (Byte)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i];
                 }
@@ -319,7 +319,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 out_1[0] = (byte)(rele_address % 256);
                 out_1[1] = func;
-                // The address high byte is fixed at 0, and the cast keeps only the low byte of
+                // The address high byte is fixed at 0: the write goes to register
                 // REGISTRO_SENHA_PROGRAMADA.
                 out_1[2] = 0x00;
                 out_1[3] = (byte)REGISTRO_SENHA_PROGRAMADA;

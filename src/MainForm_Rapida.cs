@@ -98,11 +98,10 @@ namespace Microsoft.Samples.SerialTest
         {
             if (tab_rapido == true && e.IsValidInput)
             {
-                // The pump time is copied to reg021 unchanged. The limits come from the block at
-                // INICIO_REGISTROS_TAG instead of a fixed number.
+                // The pump time is copied to reg021 unchanged.
                 maskedTextBox_reg021.Text = maskedTextBox_rapida_pump_time.Text;
 
-                indice_do_atributo = INICIO_REGISTROS_TAG;
+                indice_do_atributo = 110;
                 temp_double = Convert.ToDouble(maskedTextBox_reg021.Text);
                 if (registro_atributo[indice_do_atributo + 4] != NO_MULT) divide_multiplicador();
                 // A value below the minimum or above the maximum marks reg021 as an error and
