@@ -111,28 +111,27 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_pos1()
         {
-            int Trip;
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            int registro;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
-            Trip = 299;
+            registro = 299;
 
             // Splits 299 into the high and low bytes of the register address: 299 / 256 = 1 and
             // 299 % 256 = 43 (0x01, 0x2B).
-            H_database = (byte)(Trip / 256);
-            L_database = (byte)(Trip % 256);
+            add_h = (byte)(registro / 256);
+            add_l = (byte)(registro % 256);
             // Only the low byte of rele_address is sent, because a Modbus slave address occupies
             // one byte.
             temp_data[0] = (byte)(rele_address % 256);
-            // qty_databytes holds 0x06, which is also the function code placed in the frame.
-            temp_data[1] = qty_databytes;
-            temp_data[2] = H_database;
-            temp_data[3] = L_database;
+            temp_data[1] = func;
+            temp_data[2] = add_h;
+            temp_data[3] = add_l;
             temp_data[4] = 0x00;
             temp_data[5] = 0x01;
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
 
         }
         /// <summary>
@@ -140,23 +139,23 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_pos2()
         {
-            int Trip;
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            int registro;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
-            Trip = 299;
+            registro = 299;
 
-            H_database = (byte)(Trip / 256);
-            L_database = (byte)(Trip % 256);
+            add_h = (byte)(registro / 256);
+            add_l = (byte)(registro % 256);
             temp_data[0] = (byte)(rele_address % 256);
-            temp_data[1] = qty_databytes;
-            temp_data[2] = H_database;
-            temp_data[3] = L_database;
+            temp_data[1] = func;
+            temp_data[2] = add_h;
+            temp_data[3] = add_l;
             temp_data[4] = 0x00;
             temp_data[5] = 0x02;
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
 
         }
         /// <summary>
@@ -164,23 +163,23 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_pos3()
         {
-            int Trip;
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            int registro;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
-            Trip = 299;
+            registro = 299;
 
-            H_database = (byte)(Trip / 256);
-            L_database = (byte)(Trip % 256);
+            add_h = (byte)(registro / 256);
+            add_l = (byte)(registro % 256);
             temp_data[0] = (byte)(rele_address % 256);
-            temp_data[1] = qty_databytes;
-            temp_data[2] = H_database;
-            temp_data[3] = L_database;
+            temp_data[1] = func;
+            temp_data[2] = add_h;
+            temp_data[3] = add_l;
             temp_data[4] = 0x00;
             temp_data[5] = 0x03;
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
 
         }
         /// <summary>
@@ -188,23 +187,23 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_pos4()
         {
-            int Trip;
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            int registro;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
-            Trip = 299;
+            registro = 299;
 
-            H_database = (byte)(Trip / 256);
-            L_database = (byte)(Trip % 256);
+            add_h = (byte)(registro / 256);
+            add_l = (byte)(registro % 256);
             temp_data[0] = (byte)(rele_address % 256);
-            temp_data[1] = qty_databytes;
-            temp_data[2] = H_database;
-            temp_data[3] = L_database;
+            temp_data[1] = func;
+            temp_data[2] = add_h;
+            temp_data[3] = add_l;
             temp_data[4] = 0x00;
             temp_data[5] = 0x04;
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
 
         }
         /// <summary>
@@ -212,23 +211,23 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_pos5()
         {
-            int Trip;
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            int registro;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
-            Trip = 299;
+            registro = 299;
 
-            H_database = (byte)(Trip / 256);
-            L_database = (byte)(Trip % 256);
+            add_h = (byte)(registro / 256);
+            add_l = (byte)(registro % 256);
             temp_data[0] = (byte)(rele_address % 256);
-            temp_data[1] = qty_databytes;
-            temp_data[2] = H_database;
-            temp_data[3] = L_database;
+            temp_data[1] = func;
+            temp_data[2] = add_h;
+            temp_data[3] = add_l;
             temp_data[4] = 0x00;
             temp_data[5] = 0x05;
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
 
         }
         /// <summary>
@@ -236,23 +235,23 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_pos6()
         {
-            int Trip;
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            int registro;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
-            Trip = 299;
+            registro = 299;
 
-            H_database = (byte)(Trip / 256);
-            L_database = (byte)(Trip % 256);
+            add_h = (byte)(registro / 256);
+            add_l = (byte)(registro % 256);
             temp_data[0] = (byte)(rele_address % 256);
-            temp_data[1] = qty_databytes;
-            temp_data[2] = H_database;
-            temp_data[3] = L_database;
+            temp_data[1] = func;
+            temp_data[2] = add_h;
+            temp_data[3] = add_l;
             temp_data[4] = 0x00;
             temp_data[5] = 0x06;
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
 
         }
 
@@ -344,9 +343,9 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg205()
         {
-            byte H_database = 0x00;
-            byte L_database = 0x00;
-            byte qty_databytes = 0x06;
+            byte add_h = 0x00;
+            byte add_l = 0x00;
+            byte func = 0x06;
             byte[] temp_data = new byte[270];
 
             if (rele_lido || arquivo_lido)
@@ -355,17 +354,17 @@ namespace Microsoft.Samples.SerialTest
                 // another exchange during the send.
                 timerMain.Enabled = false;
 
-                H_database = (byte)(modbus.address / 256);
-                L_database = (byte)(modbus.address % 256);
+                add_h = (byte)(modbus.address / 256);
+                add_l = (byte)(modbus.address % 256);
                 temp_data[0] = (byte)rele_address;
-                temp_data[1] = qty_databytes;
-                temp_data[2] = H_database;
-                temp_data[3] = L_database;
+                temp_data[1] = func;
+                temp_data[2] = add_h;
+                temp_data[3] = add_l;
                 // Copies the two value bytes from programacao_reg. Register n sits at bytes n*2+3
-                // and n*2+4, and the copy starts at L_database*2+3. For address 205, L_database is
+                // and n*2+4, and the copy starts at add_l*2+3. For address 205, add_l is
                 // 205 and the copy begins at byte 413.
-                System.Array.Copy(programacao_reg, L_database * 2 + 3, temp_data, 4, 2);
-                modbus.SendReturnData(qty_databytes, 6, temp_data);
+                System.Array.Copy(programacao_reg, add_l * 2 + 3, temp_data, 4, 2);
+                modbus.SendReturnData(func, 6, temp_data);
 
                 timerMain.Enabled = true;
                 Cursor.Current = Cursors.Arrow;

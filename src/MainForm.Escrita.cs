@@ -103,8 +103,8 @@ namespace Microsoft.Samples.SerialTest
 		private void write_IHM_1()
 		{
 			int i;
-			byte send_lenght_byte_low = 0;
-			byte send_lenght_byte_high = 0;
+			byte add_h = 0;
+			byte add_l = 0;
 			byte function = 0x10;
 			byte[] send_write_array = new byte [270];
 			// 2060 selects the registro_atributo entry whose third element (index 2062) gives the
@@ -113,16 +113,15 @@ namespace Microsoft.Samples.SerialTest
 			
 			if( rele_lido == true || arquivo_lido == true)
 			{
-				// Despite the names, this one holds the high byte of the start register (address /
-				// 256), which goes first in the frame as Modbus expects.
-				send_lenght_byte_low = (byte)(modbus.address / 256);
-				// Low byte of the start register, e.g. address 300 gives 0x01 and 0x2C.
-				send_lenght_byte_high = (byte)(modbus.address % 256);
+				// The start register, high byte first as Modbus expects: address 300 gives 0x01 and
+				// 0x2C.
+				add_h = (byte)(modbus.address / 256);
+				add_l = (byte)(modbus.address % 256);
 				
 				send_write_array[0] = (byte)(rele_address % 256);
 				send_write_array[1] = 0x10;
-				send_write_array[2] = send_lenght_byte_low;
-				send_write_array[3] = send_lenght_byte_high;
+				send_write_array[2] = add_h;
+				send_write_array[3] = add_l;
 				send_write_array[4] = 0;
 				send_write_array[5] = 6;
 				send_write_array[6] = 12;

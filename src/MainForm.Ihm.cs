@@ -114,16 +114,16 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void forca_reg299_valor(int valor)
         {
-            byte qty_databytes = 0x06;
+            byte func = 0x06;
             byte[] temp_data = new byte[6];
 
             temp_data[0] = (byte)(rele_address % 256);
-            temp_data[1] = qty_databytes;
+            temp_data[1] = func;
             temp_data[2] = (byte)(299 / 256);
             temp_data[3] = (byte)(299 % 256);
             temp_data[4] = (byte)(valor / 256);
             temp_data[5] = (byte)(valor % 256);
-            modbus.SendReturnData(qty_databytes, 6, temp_data);
+            modbus.SendReturnData(func, 6, temp_data);
         }
 
         /// <summary>
