@@ -162,8 +162,8 @@ namespace Microsoft.Samples.SerialTest
             int j = 0;
             int k = 0;
             Byte pj = 0;
-            Byte pj_menos_um = 0;
-            Byte mask = 0;
+            Byte bit_atual = 0;
+            Byte bit_anterior = 0;
             bool registro_valido =false;
 
             // The header sets the column order. The fields added per row below must follow the
@@ -182,13 +182,13 @@ namespace Microsoft.Samples.SerialTest
                     // only serves as the reference.
                     for (i = 1; i < (QUANTIDADE_PONTOS_EVENTOS_1460_8); i++)
                     {
-                        mask = (byte)(0x01 << pj);
+                        bit_anterior = (byte)(0x01 << pj);
                         // Reads bit pj of the state byte in the previous record. The line after
                         // reads the same bit in the current record.
-                        mask = (byte)(eventos_buffer[((int)(i - 1) * 40) + j] & mask);
+                        bit_anterior = (byte)(eventos_buffer[((int)(i - 1) * 40) + j] & bit_anterior);
 
-                        pj_menos_um = (byte)(0x01 << pj);
-                        pj_menos_um = (byte)(eventos_buffer[((int)(i) * 40) + j] & pj_menos_um);
+                        bit_atual = (byte)(0x01 << pj);
+                        bit_atual = (byte)(eventos_buffer[((int)(i) * 40) + j] & bit_atual);
 
                         // Newer firmware (291 above 1.18, 268/269 above 4.18, 294 above 1.12) uses
                         // the texto_eventos_Vx19 table. This same test appears again at 212 and
@@ -221,7 +221,7 @@ namespace Microsoft.Samples.SerialTest
                         {
                             // A row is written only when the bit changed. The old table must also
                             // not mark the bit "n.u.", even when the newer table was used at 156.
-                            if (pj_menos_um != mask && texto_eventos[k] != "n.u.")
+                            if (bit_atual != bit_anterior && texto_eventos[k] != "n.u.")
                             {
                                 //caclular time dnp a partir dos 6 primeiros bytes dos eventos:
                                 time_tic_dnp = ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 5] << 40) +
@@ -275,7 +275,7 @@ namespace Microsoft.Samples.SerialTest
 
                                 // The state is taken from the current record: a set bit is ON, a
                                 // clear bit is OFF.
-                                if (pj_menos_um != 0 ) work_txt = work_txt + "ON;";
+                                if (bit_atual != 0 ) work_txt = work_txt + "ON;";
                                 else work_txt = work_txt + "OFF;";
 
                                 // The currents are big-endian 16-bit values, divided by 16 and
