@@ -94,7 +94,7 @@ namespace Microsoft.Samples.SerialTest
         private void ordenar_pc()
         {
             int i;
-            int data_maior = 0;
+            int indice_mais_recente = 0;
             long timestamp_atual, timestamp_maior = 0;
 
             // The strict ">" keeps the first index on ties. If every timestamp is zero, the marker
@@ -113,12 +113,12 @@ namespace Microsoft.Samples.SerialTest
 
                 if (timestamp_atual > timestamp_maior)
                 {
-                    data_maior = i;
+                    indice_mais_recente = i;
                     timestamp_maior = timestamp_atual;
                 }
             }
             // The point index is used directly as the marker's X pixel position.
-            pictureBox_proximo_registro.Location = new System.Drawing.Point(data_maior, 0);
+            pictureBox_proximo_registro.Location = new System.Drawing.Point(indice_mais_recente, 0);
         }
         /// <summary>
         /// This tick drives the whole serial protocol. receiveBuffer[1] holds the Modbus function

@@ -142,7 +142,7 @@ namespace Microsoft.Samples.SerialTest
         private void ordenar_eve_1468()
         {
             int i;
-            int data_maior = 0;
+            int indice_mais_recente = 0;
             long timestamp_atual, timestamp_maior = 0;
 
             for (i = 0; i < QUANTIDADE_PONTOS_EVENTOS_1460_8; i++)
@@ -157,12 +157,12 @@ namespace Microsoft.Samples.SerialTest
 
                 if (timestamp_atual > timestamp_maior)
                 {
-                    data_maior = i;
+                    indice_mais_recente = i;
                     timestamp_maior = timestamp_atual;
                 }
             }
             // The event chart spreads 384 events over 960 pixels: 2.5 pixels per event.
-            pictureBox_proximo_registro.Location = new System.Drawing.Point((int)Math.Ceiling(data_maior * 2.5), 0);
+            pictureBox_proximo_registro.Location = new System.Drawing.Point((int)Math.Ceiling(indice_mais_recente * 2.5), 0);
         }
 
 //-----------------------------------------------------------------------------------------
