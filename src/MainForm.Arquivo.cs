@@ -143,7 +143,7 @@ namespace Microsoft.Samples.SerialTest
                 // grafico_pc scales with maior_corrente_float and maior_tensao_float.
                 ler_maior_corrente_tensao_perfil();
                 ordenar_pc();
-                grafico_pc(perfil_buffer, 960.0, (double)maior_corrente_float, (double)maior_tensao_float, 'I');
+                grafico_pc(perfil_buffer, QUANTIDADE_PONTOS_PC_1460_8, maior_corrente_float, maior_tensao_float, 'I');
                 textBox11.Text = "Programação em tela = Arquivo (" + openFileDialog_tipo.FileName + ")"; ;
                 textBox11.BackColor = System.Drawing.Color.Yellow;
                 piscar = false;
@@ -756,7 +756,7 @@ namespace Microsoft.Samples.SerialTest
             label_botton_eventos_invisible();
             ler_maior_corrente_tensao_perfil();
             ordenar_pc();
-            grafico_pc(perfil_buffer, 960.0, (double)maior_corrente_float, (double)maior_tensao_float, 'I');
+            grafico_pc(perfil_buffer, QUANTIDADE_PONTOS_PC_1460_8, maior_corrente_float, maior_tensao_float, 'I');
         }
 	}
 }

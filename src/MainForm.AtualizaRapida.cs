@@ -32,7 +32,7 @@ namespace Microsoft.Samples.SerialTest
             // The loop continues from wherever the copy stopped and pads the rest of the field
             // with spaces. With 5 typed characters, bytes 5..11 are padded. With 13 or
             // more characters, i is already 12, so nothing is padded.
-            for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
+            for (; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
             // Rebuilds the box text from the stored bytes so the display matches what will be
             // sent, padding included. It always shows exactly 12 characters.
             maskedTextBox_reg285.Text = (Convert.ToChar(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 0])).ToString() +
@@ -88,7 +88,7 @@ namespace Microsoft.Samples.SerialTest
             // registro_atributo[2062]. Text longer than 12 characters writes 12 bytes.
             for (i = 0; i <= fim; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)(maskedTextBox_reg286.Text)[i];
             // Pads the unused tail of the 12-byte field with spaces.
-            for (i = i; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
+            for (; i < 12; i++) programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i] = (byte)' ';
             // Shows the stored 12 bytes back in the box so the user sees the padded value.
             maskedTextBox_reg286.Text = (Convert.ToChar(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 0])).ToString() +
                  (Convert.ToChar(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1])).ToString() +
@@ -410,7 +410,7 @@ namespace Microsoft.Samples.SerialTest
             try
             {
                 temp_double = System.Convert.ToDouble(maskedTextBox_reg205.Text);
-                if (registro_atributo[indice_do_atributo + 4] != (double)NO_MULT) divide_multiplicador();
+                if (registro_atributo[indice_do_atributo + 4] != NO_MULT) divide_multiplicador();
                 if (temp_double < registro_atributo[indice_do_atributo + seleciona_127_220]
                 || temp_double > registro_atributo[indice_do_atributo + seleciona_127_220 + 1])
                 {

@@ -185,10 +185,10 @@ namespace Microsoft.Samples.SerialTest
                         bit_anterior = (byte)(0x01 << pj);
                         // Reads bit pj of the state byte in the previous record. The line after
                         // reads the same bit in the current record.
-                        bit_anterior = (byte)(eventos_buffer[((int)(i - 1) * 40) + j] & bit_anterior);
+                        bit_anterior = (byte)(eventos_buffer[((i - 1) * QTY_BYTES_PONTO_EVENTOS) + j] & bit_anterior);
 
                         bit_atual = (byte)(0x01 << pj);
-                        bit_atual = (byte)(eventos_buffer[((int)(i) * 40) + j] & bit_atual);
+                        bit_atual = (byte)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + j] & bit_atual);
 
                         // Newer firmware (291 above 1.18, 268/269 above 4.18, 294 above 1.12) uses
                         // the texto_eventos_Vx19 table. This same test appears again at 212 and
@@ -224,12 +224,12 @@ namespace Microsoft.Samples.SerialTest
                             if (bit_atual != bit_anterior && texto_eventos[k] != "n.u.")
                             {
                                 //caclular time dnp a partir dos 6 primeiros bytes dos eventos:
-                                time_tic_dnp = ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 5] << 40) +
-                                               ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 4] << 32) +
-                                               ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 3] << 24) +
-                                               ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 2] << 16) +
-                                               ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 1] << 8)  +
-                                               ((long)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS)]);
+                                time_tic_dnp = ((long)eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 5] << 40) +
+                                               ((long)eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 4] << 32) +
+                                               ((long)eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 3] << 24) +
+                                               ((long)eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 2] << 16) +
+                                               ((long)eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 1] << 8)  +
+                                               ((long)eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS)]);
                                 //como para APENAS EVENTOS NÃO PODEMOS USAR O MS, TEMOS QUE USAR O TIME DA ÚLTIMA SINCRONIZAÇÃO DE HORÁRIO PELO ENDEREÇO 935 DNP:
                                 if (((time_tic_dnp / 1000) > 946684800) && ((time_tic_dnp / 1000) < 3124224000)) //testa sobre tempo desde 01/01/2000 e até 2098 por enquanto
                                 {
@@ -280,19 +280,19 @@ namespace Microsoft.Samples.SerialTest
 
                                 // The currents are big-endian 16-bit values, divided by 16 and
                                 // multiplied by 10. For example, 0x0140 = 320 gives 20, then 200.
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 6] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 7]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 6] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 7]);
                                 ftmp = (float)(ftmp / 16.0);
                                 ftmp = (float)(ftmp * 10.0);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 8] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 9]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 8] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 9]);
                                 ftmp = (float)(ftmp / 16.0);
                                 ftmp = (float)(ftmp * 10.0);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 10] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 11]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 10] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 11]);
                                 ftmp = (float)(ftmp / 16.0);
                                 ftmp = (float)(ftmp * 10.0);
                                 convert_data_to_string_perfil(ftmp);
@@ -301,37 +301,37 @@ namespace Microsoft.Samples.SerialTest
                                 // The six voltages are 16-bit values divided by 256 and scaled by
                                 // rtp_float. For example, 0x7F00 = 32512 gives 127.0, then 127.0 ×
                                 // rtp_float.
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 12] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 13]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 12] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 13]);
                                 ftmp = (float)(ftmp / 256.0);
                                 ftmp = (float)(ftmp*rtp_float);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 14] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 15]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 14] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 15]);
                                 ftmp = (float)(ftmp / 256.0);
                                 ftmp = (float)(ftmp * rtp_float);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 16] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 17]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 16] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 17]);
                                 ftmp = (float)(ftmp / 256.0);
                                 ftmp = (float)(ftmp * rtp_float);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 18] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 19]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 18] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 19]);
                                 ftmp = (float)(ftmp / 256.0);
                                 ftmp = (float)(ftmp * rtp_float);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 20] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 21]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 20] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 21]);
                                 ftmp = (float)(ftmp / 256.0);
                                 ftmp = (float)(ftmp * rtp_float);
                                 convert_data_to_string_perfil(ftmp);
                                 work_txt = work_txt + tmp_string + ";";
 
-                                ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 22] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 23]);
+                                ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 22] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 23]);
                                 ftmp = (float)(ftmp / 256.0);
                                 ftmp = (float)(ftmp * rtp_float);
                                 convert_data_to_string_perfil(ftmp);
@@ -343,13 +343,13 @@ namespace Microsoft.Samples.SerialTest
                                 {
                                     // 8.8 fixed point: the whole-number byte plus the fraction
                                     // byte / 256. For example, 0x01 and 0x80 give 1.5.
-                                    ftmp = (float)((float)eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 32] + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 33] / 256.0); //padrão float: 8 inteiros + 8 frações
+                                    ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 32] + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 33] / 256.0); //padrão float: 8 inteiros + 8 frações
                                     convert_data_to_string_perfil(ftmp);                                                                                                                  //é int aqui multiplicado por 256, depois dividido por 256 e depois convertido para float
                                     work_txt = work_txt + tmp_string + ";";                                                                                                               //otimização para rodar no celeron 466
                                 }
                                 if (eventos_em_tela)
                                 {
-                                    ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 34] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 35]); //anterior era short ou uint16 (tipo 'unsigned int' na linguagem C) 
+                                    ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 34] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 35]); //anterior era short ou uint16 (tipo 'unsigned int' na linguagem C) 
                                     // Raw values from 32768 up are shifted down into the negative
                                     // range before the division by 64. For example, 0x0100 = 256
                                     // gives 4.0.
@@ -360,7 +360,7 @@ namespace Microsoft.Samples.SerialTest
                                 }
                                 if (eventos_em_tela)
                                 {
-                                    ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 36] + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 37] / 256.0); //padrão float: 8 inteiros + 8 frações
+                                    ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 36] + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 37] / 256.0); //padrão float: 8 inteiros + 8 frações
                                     // The same 8.8 format as at 280, then multiplied by 8. For
                                     // example, 1.5 becomes 12.0.
                                     ftmp = (float)(ftmp * 8); // é int * 256, depois /256 (nao funcionou e voltou o original), e depois convertido para float
@@ -369,7 +369,7 @@ namespace Microsoft.Samples.SerialTest
                                 }
                                 if (eventos_em_tela)
                                 {
-                                    ftmp = (float)(eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 38] * 256 + eventos_buffer[((int)(i) * (int)QTY_BYTES_PONTO_EVENTOS) + 39]); //anterior era short ou uint16 (tipo 'unsigned int' na linguagem C) 
+                                    ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 38] * 256 + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 39]); //anterior era short ou uint16 (tipo 'unsigned int' na linguagem C) 
                                     if (ftmp >= 32768) ftmp = (float)(ftmp - 65536);                                                                                //mas percebi que este float na realidade é um inteiro32 sinalizado com 10 grandezas homogêneas inteiras (divisão posterior por 64) 
                                     ftmp = (float)(ftmp / 64.0);                                                                                                   //de 32768 a 32767 -> +32768 é -16384  +16384
                                     convert_data_to_string_perfil(ftmp);					       //É O TODO QUE É FLOAT É CONVERTIDO POR ESTE ALGORITMO O MAIS RÁPIDO PARA USO NO CELERON466
