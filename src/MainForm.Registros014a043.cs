@@ -23,7 +23,7 @@ namespace Microsoft.Samples.SerialTest
             // divide_multiplicador and normaliza_programacao_reg read it rather than taking a
             // parameter; setting it after the call would make them act on the previous field's
             // attributes.
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             // The text "oFF" skips parsing and storing altogether, so flag_Hi stays as it was and
             // the pending configuration keeps whatever value it held.
@@ -92,7 +92,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 75;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -149,7 +149,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 80;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -201,7 +201,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 85;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -248,7 +248,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 90;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -299,7 +299,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 90;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -350,7 +350,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 95;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -405,7 +405,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 95;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -492,7 +492,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 110;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -543,7 +543,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 130;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -681,7 +681,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 145;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -728,7 +728,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 150;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -775,7 +775,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 155;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -822,7 +822,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 160;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -869,7 +869,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 165;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -916,7 +916,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 170;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -963,7 +963,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 175;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1010,7 +1010,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 180;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1057,7 +1057,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 185;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1103,7 +1103,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 190;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1150,7 +1150,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 195;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1197,7 +1197,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 200;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1248,7 +1248,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 205;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1297,7 +1297,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 210;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1345,7 +1345,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 210;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1394,7 +1394,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 215;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
@@ -1449,7 +1449,7 @@ namespace Microsoft.Samples.SerialTest
 
         {	int i = 215;
 
-            indice_do_atributo = (byte)i;
+            indice_do_atributo = i;
 
             try
 
