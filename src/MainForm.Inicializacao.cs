@@ -14,7 +14,7 @@ namespace Microsoft.Samples.SerialTest
         /// Form start-up. Forces the number format on this thread and sets the file paths and
         /// display defaults. Wires validation, tooltips and the serial defaults, then fills the
         /// event and selection lists. Later steps read values set by earlier ones, so the order
-        /// matters: the culture first, then the retransmission text parsed at 726, then lists
+        /// matters: the culture first, then the retransmission text parsed into timerMain.Interval, then lists
         /// filled before indices are set.
         /// </summary>
         private void MainForm_Load(System.Object sender, System.EventArgs e)
@@ -761,7 +761,7 @@ namespace Microsoft.Samples.SerialTest
 
 
             timer_ciclico = 100;
-            // This first interval is replaced at 727 once the retransmission time has been parsed.
+            // This first interval is replaced below once the retransmission time has been parsed.
             timerMain.Interval = timer_ciclico;
 
             // tentativas
@@ -774,7 +774,7 @@ namespace Microsoft.Samples.SerialTest
             maskedTextBox_tempo_retransmissao.Text = "0,23";
             // The interval is the retransmission time text times 500, truncated toward zero. For
             // "0,23" that is 0.23 * 500 = 115 ms. Timer.Interval must be at least 1, so a time
-            // below 0,002 would give 0 and throw. The result replaces the 100 set at 718.
+            // below 0,002 would give 0 and throw. The result replaces the 100 set above.
             timer_ciclico = (int)((Convert.ToDouble(maskedTextBox_tempo_retransmissao.Text)) * 500);
             timerMain.Interval = timer_ciclico;
 

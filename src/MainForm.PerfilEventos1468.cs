@@ -34,8 +34,8 @@ namespace Microsoft.Samples.SerialTest
                 // work_buffer holds the event points first, then 768 bytes of programacao_reg
                 // right after them.
                 Array.Copy(eventos_buffer, work_buffer, QUANTIDADE_PONTOS_EVENTOS_1460_8 * QTY_BYTES_PONTO_EVENTOS);
-                // The block copied here begins exactly where the event points end, so the loop at
-                // 62 can write both parts in one pass.
+                // The block copied here begins exactly where the event points end, so the write loop
+                // below can write both parts in one pass.
                 Array.Copy(programacao_reg, 0, work_buffer, QUANTIDADE_PONTOS_EVENTOS_1460_8 * QTY_BYTES_PONTO_EVENTOS, 256 * 3);
 
                 if (File.Exists(saveEventoFileDialog1.FileName))
@@ -72,7 +72,7 @@ namespace Microsoft.Samples.SerialTest
                 writeEvento.Write((byte)Versao_text[8]);
 
                 // Writes all event points plus the first 476 bytes of the programming block copied
-                // at 34.
+                // above.
                 for (Int32 i = 0; i < QUANTIDADE_PONTOS_EVENTOS_1460_8 * QTY_BYTES_PONTO_EVENTOS + 476; i++)
                 {
                     writeEvento.Write(work_buffer[i]);
@@ -97,7 +97,7 @@ namespace Microsoft.Samples.SerialTest
 
 
                 // These four blocks are written for every version, after the optional ones. The
-                // file size therefore depends on the version test at 67.
+                // file size therefore depends on the version test above.
                 indice_do_atributo = 1300;
                 for (int i = 0; i < 2; i++) writeEvento.Write(programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + i]);
                 indice_do_atributo = 115;
@@ -114,7 +114,7 @@ namespace Microsoft.Samples.SerialTest
                 // from the same data as the binary file.
                 saveEventoFileDialog1.FileName = saveEventoFileDialog1.FileName.Substring(0, saveEventoFileDialog1.FileName.Length - 4) + ".txt";
                 Array.Copy(eventos_buffer, work_buffer, QUANTIDADE_PONTOS_EVENTOS_1460_8 * QTY_BYTES_PONTO_EVENTOS);
-                // Fills work_txt. It must run before work_txt is written on 102.
+                // Fills work_txt. It must run before work_txt is written below.
                 add_eventos_txt_void();
 
                 if (File.Exists(saveEventoFileDialog1.FileName))
@@ -191,8 +191,8 @@ namespace Microsoft.Samples.SerialTest
                         bit_atual = (byte)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + j] & bit_atual);
 
                         // Newer firmware (291 above 1.18, 268/269 above 4.18, 294 above 1.12) uses
-                        // the texto_eventos_Vx19 table. This same test appears again at 212 and
-                        // must match it.
+                        // the texto_eventos_Vx19 table. This same test appears again in the row
+                        // text below and must match it.
                         if((tipo_float == 291 && versao_float > 1.18) || ((tipo_float == 268 || tipo_float == 269) && versao_float > 4.18) || (tipo_float == 294 && versao_float > 1.12))
                         {
                             if (texto_eventos_Vx19[k] != "n.u.")
@@ -220,7 +220,7 @@ namespace Microsoft.Samples.SerialTest
                         if (registro_valido)
                         {
                             // A row is written only when the bit changed. The old table must also
-                            // not mark the bit "n.u.", even when the newer table was used at 156.
+                            // not mark the bit "n.u.", even when the newer table was used above.
                             if (bit_atual != bit_anterior && texto_eventos[k] != "n.u.")
                             {
                                 //caclular time dnp a partir dos 6 primeiros bytes dos eventos:
@@ -361,7 +361,7 @@ namespace Microsoft.Samples.SerialTest
                                 if (eventos_em_tela)
                                 {
                                     ftmp = (float)(eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 36] + eventos_buffer[(i * QTY_BYTES_PONTO_EVENTOS) + 37] / 256.0); //padrão float: 8 inteiros + 8 frações
-                                    // The same 8.8 format as at 280, then multiplied by 8. For
+                                    // The same 8.8 format as the field above, then multiplied by 8. For
                                     // example, 1.5 becomes 12.0.
                                     ftmp = (float)(ftmp * 8); // é int * 256, depois /256 (nao funcionou e voltou o original), e depois convertido para float
                                     convert_data_to_string_perfil(ftmp);					  // otimização para rodar no celeron 466
@@ -478,7 +478,7 @@ namespace Microsoft.Samples.SerialTest
             Array.Copy(modbus.receiveBuffer, 3, perfil_buffer, numero_da_leitura * 64, 64);
 
             // Reads 0 to 479 are 480 answers, and the maximum of 481 leaves room for the +1 offset
-            // at 442.
+            // of the progress value.
             progressBar_eventos.Maximum = 481;
             progressBar_eventos2.Maximum = 481;
 
