@@ -631,10 +631,9 @@ namespace Microsoft.Samples.SerialTest
                 Array.Copy(perfil_buffer, work_buffer, 320 * 96);
                 Array.Copy(programacao_reg, 0, work_buffer, 320 * 96, 768);
 
-                if (txtwritefileSaveDialog.FileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
-                {
-                    txtwritefileSaveDialog.FileName = txtwritefileSaveDialog.FileName.Substring(0, txtwritefileSaveDialog.FileName.Length - 4) + ".rpc";
-                }
+                // The profile always goes to the .rpc name, as the event save does with .rev: the
+                // .hdr and .txt names below are made from it the same way.
+                txtwritefileSaveDialog.FileName = txtwritefileSaveDialog.FileName.Substring(0, txtwritefileSaveDialog.FileName.Length - 4) + ".rpc";
 
                 // FileMode.CreateNew throws if the file already exists, so any existing file is
                 // deleted first.
