@@ -634,13 +634,14 @@ namespace Microsoft.Samples.SerialTest
 
 
         /// <summary>
-        /// The 16-bit word is read as value*16384, and any difference larger than about 1e-8
-        /// triggers a rewrite. The entry is halved before it is split into bytes.
+        /// The 16-bit word holds value*8192, as programacao_view reads it, and any difference
+        /// larger than about 1e-8 triggers a rewrite. The entry is halved before it is split into
+        /// bytes as half*16384.
         /// </summary>
         private void normaliza_valor_frac_14(int ptr_buffer)
         {
             temp_float = (float)(( (float)programacao_reg[ptr_buffer] * 256) + (float)programacao_reg[ptr_buffer + 1]);
-            temp_float /= 16384;
+            temp_float /= 8192;
             if ((temp_float - temp_double > 0.00000001) || (temp_double - temp_float > 0.00000001))
             {
                 temp_double /= 2;
